@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class EventManager : EventNode {
+	
+	public static EventManager _instance;
+	
+	void Awake()
+	{
+		// Listeners attach through this in their Start, so this Awake must have run first.
+		_instance = this;
+	}
+}

@@ -1,0 +1,24 @@
+using UnityEngine;
+
+/// <summary>
+/// Same flow for level 18, without a click sound.
+/// </summary>
+public class level18 : MonoBehaviour {
+	// Use this for initialization
+	void Start () {
+		UIEventListener listener = UIEventListener.Get(this.gameObject);
+		listener.onClick = Event1;
+	}
+	// Update is called once per frame
+	void Update () {
+	
+	}
+	public void Event1(GameObject click)
+	{
+		Time.timeScale = 1;
+		DataMgr.Instance.LevelMem.nowlevel = 18;
+		DataMgr.Instance.SaveData();
+		Application.LoadLevel(DataMgr.Instance.LevelMem.level18);
+		
+	}
+}
