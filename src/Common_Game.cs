@@ -6,7 +6,7 @@ using DG.Tweening;
 /// pauses briefly.
 /// </summary>
 public class Common_Game : MonoBehaviour {
-	public game2_buttons buttons;
+	public Game5_buttons buttons;
 	public GamePauseButton btn;
 	public Game3_PutHitArea putHit;
 	public Game15_touch jiangshi;

@@ -2,7 +2,7 @@ using UnityEngine;
 using DG.Tweening;
 
 public class Common_button : MonoBehaviour {
-	public game2_buttons buttons;
+	public Game5_buttons buttons;
 	public int index;
 	public GamePauseButton btn;
 	public bool inputBuff = true;
@@ -61,26 +61,6 @@ public class Common_button : MonoBehaviour {
 			if(Input.GetMouseButtonDown(0)&&isCollider&&hit.collider.name.Equals("enter1")){
 				AudioMgr.Instance.PlayClip("button_sound");
 				buttons.Enter1();
-				inputBuff=false;
-			}
-			if(Input.GetMouseButtonDown(0)&&isCollider&&hit.collider.name.Equals("enter2")){
-				AudioMgr.Instance.PlayClip("button_sound");
-				buttons.Enter2();
-				inputBuff=false;
-			}
-			if(Input.GetMouseButtonDown(0)&&isCollider&&hit.collider.name.Equals("enter3")){
-				AudioMgr.Instance.PlayClip("button_sound");
-				buttons.Enter3();
-				inputBuff=false;
-			}
-			if(Input.GetMouseButtonDown(0)&&isCollider&&hit.collider.name.Equals("enter4")){
-				AudioMgr.Instance.PlayClip("button_sound");
-				buttons.Enter4();
-				inputBuff=false;
-			}
-			if(Input.GetMouseButtonDown(0)&&isCollider&&hit.collider.name.Equals("enter5")){
-				AudioMgr.Instance.PlayClip("button_sound");
-				buttons.Enter5();
 				inputBuff=false;
 			}
 			// W, S, A and D look up Game12_thief on theif at every tap; theif must carry that

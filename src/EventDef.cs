@@ -50,7 +50,32 @@ public class EventDef {
 		VideoEnd,
 		Game10Finish,
 		Game13Finish,
-		LanguageFinished
+		LanguageFinished,
+		CanControlVideo,
+		DelayBegin,
+		Game10finished,
+		GameArrowLock,
+		GameButtonUnitOut,
+		GameGo,
+		GamePauseLock,
+		GameShopOut,
+		GameSoundLock,
+		GameStop,
+		GameTip,
+		GameTipControlColl,
+		GameTipControlOut,
+		GameTipTipFalse,
+		GameTipTipTrue,
+		GameTipUnitIn,
+		GameTipUnitOut,
+		RightAnswer,
+		SelectScene,
+		SpriteRenderTipIn,
+		SpriteTipInFinish,
+		SpriteTipOutFinish,
+		StarCount,
+		StopVideo,
+		WrongAnswer
     }
 	public enum Event{
 		
@@ -62,6 +87,30 @@ public class EventDef {
 		InitFinished = 500,		
 		
 		
+	}
+
+	/// <summary>
+	/// Ids of the shop's own events, in a range of their own from 1000.
+	/// </summary>
+	public enum Id{
+		EVENT_POINT_UPDATE = 1000,
+		EVENT_SHOP_UPDATE,
+		EVENT_SHOP_PURCHASE,
+		EVENT_BUTTON_SHOP,
+		EVENT_STAT_UPDATE,
+		EVENT_SOUND_PLAY
+	}
+
+	/// <summary>
+	/// Listener priorities: the game's own listeners before the face over it.
+	/// </summary>
+	public enum ListenerOrer{
+		GameFace,
+		game
+	}
+
+	public enum EventPriority{
+		InGameplay = 1
 	}
 
 	[System.Serializable]

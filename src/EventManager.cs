@@ -8,5 +8,7 @@ public class EventManager : EventNode {
 	{
 		// Listeners attach through this in their Start, so this Awake must have run first.
 		_instance = this;
+		// The saved configs are loaded here, before any Start reads them.
+		DataMgr.Instance.InitData();
 	}
 }

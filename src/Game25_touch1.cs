@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class Game25_touch1 : MonoBehaviour
 {
-    public game2_buttons buttons;
+    public Game5_buttons buttons;
     public GameObject W;
     public GameObject E;
     public GameObject A;

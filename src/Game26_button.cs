@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class Game26_button : MonoBehaviour
 {
-    public game2_buttons buttons;
+    public Game5_buttons buttons;
     public GamePauseButton btn;
     public Game3_PutHitArea putHit;
     public Game15_touch jiangshi;

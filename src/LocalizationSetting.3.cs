@@ -5,8 +5,7 @@ using UnityEngine;
 /// Shrinks a fixed set of labels to 0.7 scale on x and y, leaving z at 1. The settingID methods
 /// apply one target each, and commonsetting applies all four.
 /// </summary>
-public class LocalizationSetting : MonoBehaviour {
-	public GameObject go  ;
+public partial class LocalizationSetting : MonoBehaviour {
 	public void commonsetting()
 	{
 		// GameObject.Find takes a full scene path, so renaming or moving any parent in this path

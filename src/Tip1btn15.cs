@@ -72,7 +72,7 @@ public class Tip1btn15 : MonoBehaviour {
                 // Too few points opens the task menu before anything is charged.
                 if (DataMgr.Instance.TipMem.tipnum < 1)
                 {
-                    EventManager._instance.SendEvent(BaseEventType.ENTER_TASKMENU_UI, null);
+                    EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn, null);
                     return;
                 }
 
@@ -97,7 +97,7 @@ public class Tip1btn15 : MonoBehaviour {
             {
                 if (DataMgr.Instance.TipMem.tipnum < 2)
                 {
-                    EventManager._instance.SendEvent(BaseEventType.ENTER_TASKMENU_UI, null);
+                    EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn, null);
                     return;
                 }
 
@@ -123,7 +123,7 @@ public class Tip1btn15 : MonoBehaviour {
             {
                 if (DataMgr.Instance.TipMem.tipnum < 3)
                 {
-                    EventManager._instance.SendEvent(BaseEventType.ENTER_TASKMENU_UI, null);
+                    EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn, null);
                     return;
                 }
 
@@ -132,16 +132,16 @@ public class Tip1btn15 : MonoBehaviour {
                 // before the success events go out.
                 DataMgr.Instance.TipMem.tipnum -= 3;
                 DataMgr.Instance.SaveData();
-                EventManager._instance.SendEvent(BaseEventType.GAME_SUCC, null);
-                EventManager._instance.SendEvent(BaseEventType.UI1, null);
+                EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipOutFinish, null);
+                EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null);
             }
             //如果关卡不同
             if (DataMgr.Instance.LevelMem.levelnum != DataMgr.Instance.LevelMem.nowlevel)
             {
                 // An older level is solved for free, and nothing is saved.
                 AudioMgr.Instance.PlayClip("button_tipbuy");
-                EventManager._instance.SendEvent(BaseEventType.GAME_SUCC, null);
-                EventManager._instance.SendEvent(BaseEventType.UI1, null);
+                EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipOutFinish, null);
+                EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null);
             }
                 
         }

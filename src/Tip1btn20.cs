@@ -74,7 +74,7 @@ public class Tip1btn20 : MonoBehaviour {
 				// The balance is checked before anything changes, so a refused purchase keeps both
 				// the flag and the points.
 				if(DataMgr.Instance.TipMem.tipnum < 1){
-					EventManager._instance.SendEvent(EventType.TipNotEnough, null, null);
+					EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn, null, null);
 					return;
 				}
 				AudioMgr.Instance.PlayClip("button_tipbuy");
@@ -100,7 +100,7 @@ public class Tip1btn20 : MonoBehaviour {
 		{
 			if(DataMgr.Instance.TipMem.game20tip2 == 0){
 				if(DataMgr.Instance.TipMem.tipnum < 2){
-					EventManager._instance.SendEvent(EventType.TipNotEnough, null, null);
+					EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn, null, null);
 					return;}
 				AudioMgr.Instance.PlayClip("button_tipbuy");
 				DataMgr.Instance.TipMem.game20tip2 = 1;
@@ -124,7 +124,7 @@ public class Tip1btn20 : MonoBehaviour {
 			if(DataMgr.Instance.LevelMem.levelnum == DataMgr.Instance.LevelMem.nowlevel)
 			{
 				if(DataMgr.Instance.TipMem.tipnum < 3){
-					EventManager._instance.SendEvent(EventType.TipNotEnough, null, null);
+					EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn, null, null);
 					return;}
 				AudioMgr.Instance.PlayClip("button_tipbuy");
 				// Unlike the first two hints, nothing records this purchase, so every press on the
@@ -134,16 +134,16 @@ public class Tip1btn20 : MonoBehaviour {
 				
 				
 				
-				EventManager._instance.SendEvent(EventType.AutoWrite, null, null);
-				EventManager._instance.SendEvent(EventType.ClickA, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipOutFinish, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null, null);
 				
 			}
 			
 			// Levels before the newest get the answer filled in for free.
 			if(DataMgr.Instance.LevelMem.levelnum != DataMgr.Instance.LevelMem.nowlevel){
 				AudioMgr.Instance.PlayClip("button_tipbuy");
-				EventManager._instance.SendEvent(EventType.AutoWrite, null, null);
-				EventManager._instance.SendEvent(EventType.ClickA, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipOutFinish, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null, null);
 			}
 		}
 		

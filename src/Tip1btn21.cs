@@ -74,7 +74,7 @@ public class Tip1btn21 : MonoBehaviour {
 				// The balance is checked before anything changes, so a refused purchase keeps both
 				// the flag and the points.
 				if(DataMgr.Instance.TipMem.tipnum < 1){
-					EventManager._instance.SendEvent(EventType.TipNotEnough, null, null);
+					EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn, null, null);
 					return;
 				}
 				AudioMgr.Instance.PlayClip("button_tipbuy");
@@ -100,7 +100,7 @@ public class Tip1btn21 : MonoBehaviour {
 		{
 			if(DataMgr.Instance.TipMem.game21tip2 == 0){
 				if(DataMgr.Instance.TipMem.tipnum < 2){
-					EventManager._instance.SendEvent(EventType.TipNotEnough, null, null);
+					EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn, null, null);
 					return;}
 				
 				AudioMgr.Instance.PlayClip("button_tipbuy");
@@ -125,7 +125,7 @@ public class Tip1btn21 : MonoBehaviour {
 			if(DataMgr.Instance.LevelMem.levelnum == DataMgr.Instance.LevelMem.nowlevel)
 			{
 				if(DataMgr.Instance.TipMem.tipnum < 3){
-					EventManager._instance.SendEvent(EventType.TipNotEnough, null, null);
+					EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn, null, null);
 					return;}
 
 				AudioMgr.Instance.PlayClip("button_tipbuy");
@@ -134,8 +134,8 @@ public class Tip1btn21 : MonoBehaviour {
 				DataMgr.Instance.TipMem.tipnum = DataMgr.Instance.TipMem.tipnum - 3;
 				DataMgr.Instance.SaveData();
 				
-				EventManager._instance.SendEvent(EventType.AutoWrite, null, null);
-				EventManager._instance.SendEvent(EventType.ClickA, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipOutFinish, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null, null);
 
 				
 			}
@@ -143,8 +143,8 @@ public class Tip1btn21 : MonoBehaviour {
 			// Levels before the newest get the answer filled in for free.
 			if(DataMgr.Instance.LevelMem.levelnum != DataMgr.Instance.LevelMem.nowlevel){
 				AudioMgr.Instance.PlayClip("button_tipbuy");
-				EventManager._instance.SendEvent(EventType.AutoWrite, null, null);
-				EventManager._instance.SendEvent(EventType.ClickA, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipOutFinish, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null, null);
 			}
 		}
 		

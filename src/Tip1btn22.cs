@@ -75,7 +75,7 @@ public class Tip1btn22 : MonoBehaviour {
 				// The balance is checked before anything changes, so a refused purchase keeps both
 				// the flag and the points.
 				if(DataMgr.Instance.TipMem.tipnum < 1){
-					EventManager._instance.SendEvent(EventType.TipNotEnough, null, null);
+					EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn, null, null);
 					return;
 				}
 				AudioMgr.Instance.PlayClip("button_tipbuy");
@@ -101,7 +101,7 @@ public class Tip1btn22 : MonoBehaviour {
 		{
 			if(DataMgr.Instance.TipMem.game22tip2 == 0){
 				if(DataMgr.Instance.TipMem.tipnum < 2){
-					EventManager._instance.SendEvent(EventType.TipNotEnough, null, null);
+					EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn, null, null);
 					return;}
 				
 				AudioMgr.Instance.PlayClip("button_tipbuy");
@@ -126,7 +126,7 @@ public class Tip1btn22 : MonoBehaviour {
 			if(DataMgr.Instance.LevelMem.levelnum == DataMgr.Instance.LevelMem.nowlevel)
 			{
 				if(DataMgr.Instance.TipMem.tipnum < 3){
-					EventManager._instance.SendEvent(EventType.TipNotEnough, null, null);
+					EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn, null, null);
 					return;}
 				AudioMgr.Instance.PlayClip("button_tipbuy");
 				// Unlike the first two hints, nothing records this purchase, so every press on the
@@ -134,16 +134,16 @@ public class Tip1btn22 : MonoBehaviour {
 				DataMgr.Instance.TipMem.tipnum = DataMgr.Instance.TipMem.tipnum - 3;
 				DataMgr.Instance.SaveData();
 				
-				EventManager._instance.SendEvent(EventType.AutoWrite, null, null);
-				EventManager._instance.SendEvent(EventType.ClickA, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipOutFinish, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null, null);
 				
 			}
 			
 			// Levels before the newest get the answer filled in for free.
 			if(DataMgr.Instance.LevelMem.levelnum != DataMgr.Instance.LevelMem.nowlevel){
 				AudioMgr.Instance.PlayClip("button_tipbuy");
-				EventManager._instance.SendEvent(EventType.AutoWrite, null, null);
-				EventManager._instance.SendEvent(EventType.ClickA, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipOutFinish, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null, null);
 			}
 		}
 		

@@ -79,10 +79,10 @@ public class Tip1btn9 : MonoBehaviour {
 		{
 			if (DataMgr.Instance.TipMem.game9tip1 == 0)
 			{
-				// With too few tokens, buybuy is sent and nothing is spent or saved.
+				// With too few tokens, ShopIn is sent and nothing is spent or saved.
 				if(DataMgr.Instance.TipMem.tipnum < 1)
 				{
-					EventManager._instance.SendEvent(EventDef.ButtonEvent.buybuy,null,null);
+					EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn,null,null);
 					return;
 				}
 				AudioMgr.Instance.PlayClip ("button_tipbuy");
@@ -109,7 +109,7 @@ public class Tip1btn9 : MonoBehaviour {
 			{
 				if(DataMgr.Instance.TipMem.tipnum < 2)
 				{
-					EventManager._instance.SendEvent(EventDef.ButtonEvent.buybuy,null,null);
+					EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn,null,null);
 					return;
 				}
 				AudioMgr.Instance.PlayClip ("button_tipbuy");
@@ -139,21 +139,21 @@ public class Tip1btn9 : MonoBehaviour {
 			{
 				if(DataMgr.Instance.TipMem.tipnum < 3)
 				{
-					EventManager._instance.SendEvent(EventDef.ButtonEvent.buybuy,null,null);
+					EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn,null,null);
 					return;
 				}
 				AudioMgr.Instance.PlayClip ("button_tipbuy");
 				DataMgr.Instance.TipMem.tipnum -= 3;
 				DataMgr.Instance.SaveData();
-				EventManager._instance.SendEvent(EventDef.ButtonEvent.ClearCombo, null, null);
-				EventManager._instance.SendEvent(EventDef.ButtonEvent.ReLoadTip, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipOutFinish, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null, null);
 			}
 			
 			if(DataMgr.Instance.LevelMem.levelnum != DataMgr.Instance.LevelMem.nowlevel)
 			{
 				AudioMgr.Instance.PlayClip ("button_tipbuy");
-				EventManager._instance.SendEvent(EventDef.ButtonEvent.ClearCombo, null, null);
-				EventManager._instance.SendEvent(EventDef.ButtonEvent.ReLoadTip, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipOutFinish, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null, null);
 			}
 
 		}

@@ -1,0 +1,60 @@
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>The engine's part in the tests: a fresh scene and save folder, objects, clicks and taps.</summary>
+static class Host
+{
+    /// <summary>Empties the scene and points the game at an empty save folder.</summary>
+    public static string Fresh()
+    {
+        Engine.Reset();
+        Engine.Seed(1);
+        string dir = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
+        Directory.CreateDirectory(dir);
+        Application.persistentDataPath = dir;
+        AudioMgr.Instance.Audios.Clear();
+        AudioMgr.Instance.openbuff = false;
+        AdController.Instance.isReady = false;
+        return dir;
+    }
+
+    /// <summary>The object that lives across scenes, as the first scene holds it; its Awake loads the configs.</summary>
+    public static EventManager Manager()
+    {
+        var go = new GameObject("EventManager");
+        go.AddComponent<dontDes>();
+        return go.AddComponent<EventManager>();
+    }
+
+    public static GameObject Obj(string name, GameObject parent = null, float x = 0, float y = 0)
+    {
+        var go = new GameObject(name);
+        if (parent != null) go.transform.parent = parent.transform;
+        go.transform.localPosition = new Vector3(x, y, 0);
+        return go;
+    }
+
+    /// <summary>Builds a path of objects under the root, reusing those that exist, and returns the last.</summary>
+    public static GameObject Build(string path)
+    {
+        string[] parts = path.Split('/');
+        GameObject current = GameObject.Find(parts[0]) ?? new GameObject(parts[0]);
+        for (int i = 1; i < parts.Length; i++)
+            current = GameObject.Find(string.Join("/", parts, 0, i + 1)) ?? Obj(parts[i], current);
+        return current;
+    }
+
+    public static void Click(GameObject go) { UIEventListener.Get(go).onClick(go); }
+
+    /// <summary>A mouse press on the world point, seen by raycasting scripts during one frame.</summary>
+    public static void Tap(Vector3 world)
+    {
+        Engine.SetMouse(Engine.ScreenPoint(world), true);
+        Engine.Frame(0.02f);
+    }
+
+    public static void Frames(float seconds) { Engine.Run(seconds, 0.02f); }
+}
