@@ -53,29 +53,31 @@ public class EventDef {
 		LanguageFinished,
 		CanControlVideo,
 		DelayBegin,
-		Game10finished,
 		GameArrowLock,
 		GameButtonUnitOut,
-		GameGo,
-		GamePauseLock,
-		GameShopOut,
 		GameSoundLock,
-		GameStop,
-		GameTip,
-		GameTipControlColl,
-		GameTipControlOut,
 		GameTipTipFalse,
 		GameTipTipTrue,
-		GameTipUnitIn,
-		GameTipUnitOut,
-		RightAnswer,
 		SelectScene,
 		SpriteRenderTipIn,
 		SpriteTipInFinish,
 		SpriteTipOutFinish,
 		StarCount,
 		StopVideo,
-		WrongAnswer
+		// Names that senders use for an event that already has an id. They stand last, so that no
+		// member after them takes its number from an alias.
+		GameStop = GamePauseIn,
+		GameGo = GamePauseOut,
+		GamePauseLock = GamePauseFalse,
+		GameTip = GameTipInBegin,
+		GameTipControlOut = DoingStop,
+		GameTipControlColl = DoingBegin,
+		GameTipUnitOut = GameTipControlFalse,
+		GameTipUnitIn = GameTipControlTrue,
+		GameShopOut = ShopOut,
+		Game10finished = Game10Finish,
+		RightAnswer = GameWinIn,
+		WrongAnswer = GameDefeatIn
     }
 	public enum Event{
 		

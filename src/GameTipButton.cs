@@ -9,8 +9,8 @@ public class GameTipButton : MonoBehaviour, IEventListener {
 	public bool isControl;
 	void Start () {
 		isControl = true;
-		// It listens for GameTipUnitOut and GameTipUnitIn, yet HandleEvent only acts on
-		// GameTipControlTrue and GameTipControlFalse.
+		// GameTipUnitOut and GameTipUnitIn are the ids of GameTipControlFalse and GameTipControlTrue,
+		// the cases HandleEvent acts on.
 		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GameTipUnitOut, this);
 		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GameTipUnitIn, this);
 		UIEventListener.Get(this.gameObject).onClick = Event1;

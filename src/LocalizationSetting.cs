@@ -73,7 +73,7 @@ public partial class LocalizationSetting : MonoBehaviour {
 	/// the matching LanAtlas and the level name already read.
 	/// </summary>
 	void Start () {
-		LocalizationId = 2;			//游戏初始默认语言为英文
+		LocalizationId = DataMgr.Instance.SoundMem.LocalizationId;			//玩家选择的语言
 		chooseLan (LocalizationId); //选择正确的语言Atlas
 		GameObject Obj = GameObject.FindGameObjectWithTag ("LevelId");
 		// Start throws NullReferenceException if no object tagged "LevelId" exists, because Obj is

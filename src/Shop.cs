@@ -14,6 +14,8 @@ public class Shop : MonoBehaviour , IEventListener
         EventManager._instance.AttachEventListener((int)EventDef.Id.EVENT_BUTTON_SHOP, this);
         EventManager._instance.AttachEventListener((int)EventDef.Id.EVENT_STAT_UPDATE, this);
         EventManager._instance.AttachEventListener((int)EventDef.Id.EVENT_SOUND_PLAY, this);
+        EventManager._instance.AttachEventListener(EventDef.ButtonEvent.ShopIn, this);
+        EventManager._instance.AttachEventListener(EventDef.ButtonEvent.ShopOut, this);
     }
 	void Update ()
 	{
@@ -22,7 +24,17 @@ public class Shop : MonoBehaviour , IEventListener
 
     public bool HandleEvent(int id, object param1, object param2)
     {
-        // Every event is left unhandled for now; false is returned whatever the id or parameters.
+        // The hint buttons open the shop when hints run short and its close button parks it; the
+        // shop's own ids are left unhandled. False is returned whatever the id or parameters.
+        switch ((EventDef.ButtonEvent)id)
+        {
+            case EventDef.ButtonEvent.ShopIn:
+                transform.localPosition = new Vector3(0, 0, 0);
+                break;
+            case EventDef.ButtonEvent.ShopOut:
+                transform.localPosition = new Vector3(2000, 2000, 0);
+                break;
+        }
         return false;
     }
 

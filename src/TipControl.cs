@@ -50,18 +50,15 @@ public class TipControl : MonoBehaviour,IEventListener {
 				t.OnComplete(InFinish);
 				break;
 				case EventDef.ButtonEvent.GameTipOutFinish:
-					// Resets the menu to the origin at zero scale, ready for the next GameTipIn,
-					// and then asks for the reopen through GameTipInBegin.
+					// Resets the menu to the origin at zero scale, ready for the next GameTipIn.
 					EventManager._instance.SendEvent(EventDef.ButtonEvent.SpriteTipOutFinish, null, null);
 					this.gameObject.transform.localPosition = new Vector3(0,0,0);
 					this.transform.localScale = UnityEngine.Vector3.zero;
-					EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipInBegin, null, null);
 					break;
 					case EventDef.ButtonEvent.GameTipOutFinish1:
 						EventManager._instance.SendEvent(EventDef.ButtonEvent.SpriteTipOutFinish, null, null);
 						this.gameObject.transform.localPosition = new Vector3(0,0,0);
 						this.transform.localScale = UnityEngine.Vector3.zero;
-						EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipInBegin, null, null);
 						break;
         }
 		return false;
@@ -72,9 +69,7 @@ public class TipControl : MonoBehaviour,IEventListener {
 	}
 	public void OutFinish()
 	{
-		// GameTipInBegin is sent before GameTipOutFinish, so listeners see the reopen request
-		// first.
-		EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipInBegin, null, null);
+		// GameTipInBegin opens the hint panel (TipPanel), so closing sends only GameTipOutFinish.
 		EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipOutFinish, null, null);
 	}
 	public void InFinish()

@@ -8,11 +8,10 @@ using DG.Tweening;
 public class TipPanel : MonoBehaviour,IEventListener {
 	// Use this for initialization
 	void Start () {
-		// GameTipInBegin is handled below but is not attached here, so that case runs only if
-		// another path delivers it.
+		// GameTipInBegin (sent as GameTip by the hint button) opens the panel.
 		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameTipOutFinish1, this);
 		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameTipOutFinish, this);
-		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameTipInFinish, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameTipInBegin, this);
 	}
 	// Update is called once per frame
 	void Update () {

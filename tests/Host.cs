@@ -29,6 +29,23 @@ static class Host
         return go.AddComponent<EventManager>();
     }
 
+    /// <summary>A level's scene as the game opens it: the object that lives across scenes (the configs loaded),
+    /// nowlevel saved, and the shared in-game UI with the object tagged LevelId, started by one frame.</summary>
+    public static void Level(string levelId, int nowlevel = 0)
+    {
+        Fresh();
+        Scenes.RegisterAssets();
+        Manager();
+        DataMgr.Instance.LevelMem.nowlevel = nowlevel;
+        DataMgr.Instance.SaveData();
+        Scenes.GameUI(levelId);
+        Engine.Frame(0.02f);
+    }
+
+    /// <summary>The win and defeat screens' places, (0,0,0) once shown.</summary>
+    public static Vector3 WinScreen { get { return GameObject.Find("UI Root/UIParent/GameScene/Win").transform.localPosition; } }
+    public static Vector3 DefeatScreen { get { return GameObject.Find("UI Root/UIParent/GameScene/Defeat").transform.localPosition; } }
+
     public static GameObject Obj(string name, GameObject parent = null, float x = 0, float y = 0)
     {
         var go = new GameObject(name);
