@@ -31,16 +31,21 @@ static class Host
 
     /// <summary>A level's scene as the game opens it: the object that lives across scenes (the configs loaded),
     /// nowlevel saved, and the shared in-game UI with the object tagged LevelId, started by one frame.</summary>
-    public static void Level(string levelId, int nowlevel = 0)
+    public static void Level(string levelId, int nowlevel = 0, int language = 1)
     {
         Fresh();
         Scenes.RegisterAssets();
         Manager();
+        foreach (string clip in Scenes.Clips) AudioMgr.Instance.Audios.Add(new AudioClip(clip));
+        DataMgr.Instance.SoundMem.LocalizationId = language;
         DataMgr.Instance.LevelMem.nowlevel = nowlevel;
         DataMgr.Instance.SaveData();
         Scenes.GameUI(levelId);
         Engine.Frame(0.02f);
     }
+
+    public const string UI = "UI Root/UIParent/GameScene/";
+    public static Vector3 At(string path) { return GameObject.Find(path).transform.localPosition; }
 
     /// <summary>The win and defeat screens' places, (0,0,0) once shown.</summary>
     public static Vector3 WinScreen { get { return GameObject.Find("UI Root/UIParent/GameScene/Win").transform.localPosition; } }
