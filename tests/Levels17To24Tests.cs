@@ -43,7 +43,18 @@ static class Play
         return r;
     }
 
-    public static bool Shown(Vector3 screen) { return screen == Vector3.zero; }
+    /// <summary>Host.Level for the levels whose scene gives Mission1 a sprite that GameFont clears (g21, g22).</summary>
+    public static void LevelWithMissionSprite(string levelId, int nowlevel)
+    {
+        Host.Fresh();
+        Scenes.RegisterAssets();
+        Host.Manager();
+        DataMgr.Instance.LevelMem.nowlevel = nowlevel;
+        DataMgr.Instance.SaveData();
+        Scenes.GameUI(levelId);
+        GameObject.Find("UI Root/UIParent/Mission1").AddComponent<UISprite>().spriteName = "mission";
+        Engine.Frame(0.02f);
+    }
 }
 
 public class Game20Tests
@@ -272,6 +283,131 @@ public class Game17Tests
         Assert.NotEqual(Vector3.zero, Host.DefeatScreen);
         Host.Frames(1.6f);
         Assert.False(car.activeSelf);
+        Assert.Equal(Vector3.zero, Host.DefeatScreen);
+    }
+}
+
+public class Game6Tests
+{
+    GameObject rabbit, enemy, go;
+    UISlider stamina;
+
+    void Scene()
+    {
+        Host.Level("g6", 20);
+        stamina = Host.Obj("slider").AddComponent<UISlider>();
+        stamina.value = 1;
+        rabbit = Play.Box("tuzi", -1, -3, body: true);
+        rabbit.AddComponent<Game6_tuzi1>().slider = stamina.gameObject;
+        enemy = Play.Box("tuzi1", 1, -3, body: true);
+        enemy.AddComponent<Game6_tuzienemy>();
+        go = Host.Obj("gobtn1", null, 0, -4);
+        go.AddComponent<Game6_button>().tuzi = rabbit;
+        Game6_winT1 line = Play.Box("line", 0, 2.5f, 10, 0.2f, trigger: true).AddComponent<Game6_winT1>();
+        line.tuzi = rabbit;
+        line.tuzi1 = enemy;
+        Engine.Frame(0.02f);
+    }
+
+    [Fact]
+    public void GoAndRaisingTheStaminaWhenTheRabbitRestsWinsTheRace()
+    {
+        Scene();
+        Play.Tap(go);
+        Host.Frames(4.2f);
+        stamina.value = 1;
+        Host.Frames(2.5f);
+        Assert.Equal(Vector3.zero, Host.WinScreen);
+        Assert.True(enemy.transform.position.y < 0);
+    }
+
+    /// <summary>Each hop of 0.4 costs 0.1 stamina; below 0.15 the rabbit rests after nine hops, while the
+    /// other rabbit hops 0.2 every 0.4 s from the start and crosses first.</summary>
+    [Fact]
+    public void WithoutRaisingTheStaminaTheRabbitRestsAndTheOtherWins()
+    {
+        Scene();
+        Host.Frames(2f);
+        Assert.Equal(-3f, rabbit.transform.position.y, 3);
+        Assert.InRange(enemy.transform.position.y, -2.3f, -2.1f);
+        Play.Tap(go);
+        Host.Frames(4.2f);
+        Assert.Equal(0.1f, stamina.value, 3);
+        Assert.Equal(0.6f, rabbit.transform.position.y, 3);
+        Host.Frames(5.5f);
+        Assert.Equal(0.6f, rabbit.transform.position.y, 3);
+        Assert.Equal(Vector3.zero, Host.DefeatScreen);
+    }
+}
+
+public class Game21Tests
+{
+    Game21_Manager lift;
+
+    void Scene()
+    {
+        Play.LevelWithMissionSprite("g21", 21);
+        lift = Host.Obj("lift").AddComponent<Game21_Manager>();
+        lift.indexnums = Play.Sprite("floor");
+        lift.nums = new SpriteRenderer[9];
+        for (int i = 0; i < 9; i++) lift.nums[i] = Play.Sprite("num" + i);
+        Engine.Frame(0.02f);
+    }
+
+    /// <summary>The 8 dragged from the task onto the empty key shows that key, but nothing links it to the
+    /// lift: it turns back at 7, so no stop is at 8 and there is no way to win.</summary>
+    [Fact]
+    public void TheEightDraggedOntoTheKeyTheLiftStillTurnsAtSevenAndStoppingThereIsADefeat()
+    {
+        Scene();
+        GameObject eight = Play.Box("8", 0, 3, trigger: true, body: true);
+        eight.tag = "game21drag";
+        eight.AddComponent<SpriteRenderer>();
+        GameObject key = Host.Obj("key8");
+        key.SetActive(false);
+        eight.AddComponent<Game21_Drag>().user = key;
+        GameObject boxer = Play.Box("boxer", 3, -2);
+        Engine.Frame(0.02f);
+        Play.Drag(eight, new Vector3(3, -2, 0));
+        Assert.True(key.activeSelf);
+        Assert.False(boxer.activeSelf);
+        Assert.False(eight);
+        lift.RunStart();
+        Host.Frames(3.4f);
+        Assert.Equal(7, lift.index);
+        Assert.Equal("num7", lift.indexnums.sprite.name);
+        lift.RunStop();
+        Host.Frames(1f);
+        Assert.Equal(7, lift.index);
+        Assert.Equal(Vector3.zero, Host.DefeatScreen);
+    }
+
+    /// <summary>The task's 8 sits where Game21_loc puts it for the language (1: JT). A floor with something
+    /// in it holds 1.5 s, an empty one 0.5 s; past 7 the lift falls a floor
+    /// each 0.5 s and fails at 1; paused, it stands.</summary>
+    [Fact]
+    public void FullFloorsHoldLongerAndFromSevenTheLiftFallsToADefeatAtOne()
+    {
+        Scene();
+        Transform text = Host.Obj("text8").AddComponent<Game21_loc>().transform;
+        Engine.Frame(0.02f);
+        Assert.Equal(new Vector3(0.581f, -3.404f, 0), text.position);
+        lift.boxs[2] = true;
+        lift.RunStart();
+        Host.Frames(1.9f);
+        Assert.Equal(2, lift.index);
+        Host.Frames(0.3f);
+        Assert.Equal(3, lift.index);
+        EventManager._instance.SendEvent((int)EventDef.ButtonEvent.DoingStop);
+        Host.Frames(2f);
+        Assert.Equal(3, lift.index);
+        EventManager._instance.SendEvent((int)EventDef.ButtonEvent.DoingBegin);
+        Host.Frames(2.4f);
+        Assert.Equal(7, lift.index);
+        Host.Frames(2f);
+        Assert.InRange(lift.index, 3, 6);
+        Host.Frames(2.2f);
+        Assert.Equal(1, lift.index);
         Assert.Equal(Vector3.zero, Host.DefeatScreen);
     }
 }
