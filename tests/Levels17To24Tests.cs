@@ -411,3 +411,90 @@ public class Game21Tests
         Assert.Equal(Vector3.zero, Host.DefeatScreen);
     }
 }
+
+public class Game22Tests
+{
+    /// <summary>g22 has no scripts of its own: the task "hit all the ..." with its art, and the hints. The
+    /// answer bought in the hint menu on the newest level is the win.</summary>
+    [Fact]
+    public void TheTaskShowsAndTheBoughtHintAndAnswerLeadToTheWin()
+    {
+        Play.LevelWithMissionSprite("g22", 22);
+        DataMgr.Instance.LevelMem.levelnum = 22;
+        const string menu = "UI Root/UIParent/GameScene/tippanel/tipmenu/";
+        Assert.Equal("击中所有的           ", GameObject.Find("UI Root/UIParent/Mission1/FTg23_1").GetComponent<UILabel>().text);
+        Assert.Null(GameObject.Find("UI Root/UIParent/Mission1").GetComponent<UISprite>().spriteName);
+        Host.Click(GameObject.Find("UI Root/UIParent/GameScene/tip"));
+        Host.Frames(0.6f);
+        Host.Click(GameObject.Find(menu + "tip1"));
+        Assert.Equal("真的击中所有的了么？", GameObject.Find(menu + "tip1text/FTg23_1").GetComponent<UILabel>().text);
+        Assert.False(GameObject.Find(menu + "tip2text"));
+        Host.Click(GameObject.Find(menu + "tip3"));
+        Host.Frames(0.6f);
+        Assert.Equal(2, DataMgr.Instance.TipMem.tipnum);
+        Assert.Equal(Vector3.zero, Host.WinScreen);
+    }
+}
+
+public class Game25Tests
+{
+    GameObject car;
+    Game25_move move;
+
+    void Scene(float carX = 0, float carY = 0)
+    {
+        Host.Level("g25", 23);
+        car = Play.Box("car", carX, carY, body: true);
+        car.AddComponent<SpriteRenderer>();
+        move = car.AddComponent<Game25_move>();
+        move.pics = new[] { Play.Sprite("up"), Play.Sprite("side") };
+        car.AddComponent<Game25_drag>();
+        Game25_touch1 keys = Host.Obj("keys").AddComponent<Game25_touch1>();
+        foreach (string key in new[] { "W", "A", "S", "D" })
+        {
+            GameObject button = Play.Box(key, -5, -1 - "WASD".IndexOf(key));
+            button.AddComponent<Game25_touch>().car = move;
+            if (key == "W") keys.W = button; else if (key == "A") keys.A = button; else if (key == "S") keys.E = button; else keys.D = button;
+        }
+        Play.Box("win", 3, -3, 1.5f, 1.5f, trigger: true);
+        Play.Box("box1", 0, 0, trigger: true);
+        Play.Box("box2", 0, -6, trigger: true);
+        Play.Box("wall", 0, 4, 4, 0.5f).tag = "game25obs";
+        Engine.Frame(0.02f);
+    }
+
+    [Fact]
+    public void FacingDownTheCarDraggedByHandOntoTheSpotWins()
+    {
+        Scene();
+        Play.Click(GameObject.Find("S"));
+        Assert.Equal(2, move.carForward);
+        Host.Frames(1f);
+        Assert.True(car.transform.position.y < -0.3f);
+        Play.Drag(car, new Vector3(3, -3, 0));
+        Host.Frames(0.6f);
+        Assert.Equal(Vector3.zero, Host.WinScreen);
+    }
+
+    /// <summary>Driving onto the spot is no win and only a car facing down can be dragged; from box2 W starts
+    /// at 5 units/s (1 elsewhere), and the wall hit is a defeat and marks the car failed, which the win refuses.</summary>
+    [Fact]
+    public void DragOnlyFacingDownDrivingInIsNoWinAndTheWallIsADefeat()
+    {
+        Scene(1.5f, -3);
+        Play.Click(GameObject.Find("D"));
+        Host.Frames(1.2f);
+        Assert.InRange(car.transform.position.x, 1.8f, 2.2f);
+        Play.Drag(car, new Vector3(3, 0, 0));
+        Assert.Equal(-3f, car.transform.position.y, 3);
+        Host.Frames(1f);
+        Assert.NotEqual(Vector3.zero, Host.WinScreen);
+        Scene(0, -6);
+        Host.Tap(GameObject.Find("W").transform.position);
+        Engine.Frame(0.02f);
+        Assert.Equal(5f, move.ySpeed, 0);
+        Host.Frames(3f);
+        Assert.True(move.isFail);
+        Assert.Equal(Vector3.zero, Host.DefeatScreen);
+    }
+}
