@@ -498,3 +498,73 @@ public class Game25Tests
         Assert.Equal(Vector3.zero, Host.DefeatScreen);
     }
 }
+
+public class Game3Tests
+{
+    GameObject hand, effect, area;
+    Game3_Nums nums;
+
+    void Scene()
+    {
+        Host.Level("g3", 24);
+        area = Play.Box("area", 0, 0, 6, 4);
+        GameObject place = Host.Obj("hitpos");
+        hand = Host.Obj("hand", place, 1, 1);
+        effect = Host.Obj("hiteffect", place);
+        hand.SetActive(false);
+        effect.SetActive(false);
+        place.AddComponent<Game3_Pos>().hand = hand;
+        nums = Host.Obj("nums").AddComponent<Game3_Nums>();
+        nums.SpriteR = new SpriteRenderer[10];
+        for (int i = 0; i < 10; i++) nums.SpriteR[i] = Play.Sprite(i.ToString());
+        nums.Mem = new[] { Play.Sprite("g"), Play.Sprite("s"), Play.Sprite("b") };
+        Game3_Hit hit = hand.AddComponent<Game3_Hit>();
+        hit.hit = effect;
+        hit.nums = nums.gameObject;
+        GameObject game = Host.Obj("game3");
+        game.AddComponent<Game3_PutHitArea>().hit = place;
+        game.AddComponent<Common_Game>().putHit = game.GetComponent<Game3_PutHitArea>();
+        Engine.Frame(0.02f);
+    }
+
+    string Shown { get { return nums.Mem[2].sprite.name + nums.Mem[1].sprite.name + nums.Mem[0].sprite.name; } }
+
+    /// <summary>Nothing in the scripts checks the count, so there is no win: the counter is what the game shows.
+    /// It swallows the 21st, 41st, 46th and 63rd hits, so 100 hits show 96.</summary>
+    [Fact]
+    public void AHundredHitsOnTheAreaShowNinetySix()
+    {
+        Scene();
+        for (int i = 1; i <= 100; i++)
+        {
+            Play.Click(area);
+            if (i == 21) Assert.Equal("020", Shown);
+        }
+        Assert.Equal("096", Shown);
+        Assert.Equal(100, nums.realindex);
+        Assert.NotEqual(Vector3.zero, Host.WinScreen);
+        Assert.NotEqual(Vector3.zero, Host.DefeatScreen);
+    }
+
+    /// <summary>The hand is placed at the tap and punches in 0.1 s, the hit shows on its way back, and only then,
+    /// 0.2 s after the tap, the counter rises; a tap off the area does nothing.</summary>
+    [Fact]
+    public void TheCounterRisesWhenTheHitHasPlayed()
+    {
+        Scene();
+        Host.Tap(new Vector3(5, 3, 0));
+        Host.Frames(0.3f);
+        Assert.False(hand.activeSelf);
+        Host.Tap(new Vector3(2, -1, 0));
+        Assert.Equal(new Vector3(2, -1, 1), hand.transform.parent.localPosition);
+        Assert.True(hand.activeSelf);
+        Host.Frames(0.08f);
+        Assert.Equal(Vector3.zero, hand.transform.localPosition);
+        Assert.True(effect.activeSelf);
+        Assert.Equal(0, nums.index);
+        Host.Frames(0.12f);
+        Assert.False(hand.activeSelf || effect.activeSelf);
+        Assert.Equal(new Vector3(1, 1, 0), hand.transform.localPosition);
+        Assert.Equal(1, nums.index);
+    }
+}
