@@ -568,3 +568,100 @@ public class Game3Tests
         Assert.Equal(1, nums.index);
     }
 }
+
+public class Game19Tests
+{
+    Game19_hit tree;
+    GameObject coil, applebox, spray;
+    Animator hitobj;
+
+    void Scene()
+    {
+        Host.Level("g19");
+        GameObject apple = new GameObject("apple");
+        apple.tag = "game19_apple";
+        apple.AddComponent<SpriteRenderer>();
+        apple.SetActive(false);
+        Engine.RegisterPrefab("apple", apple);
+        tree = Host.Obj("tree").AddComponent<Game19_hit>();
+        tree.applesPref = apple;
+        tree.positions = new Transform[5];
+        for (int i = 0; i < 5; i++) tree.positions[i] = Host.Obj("pos" + i, null, -4 + 2 * i, 2).transform;
+        hitobj = Host.Obj("hitobj").AddComponent<Animator>();
+        applebox = Play.Box("applebox", 0, -1, trigger: true);
+        applebox.layer = 8;
+        applebox.AddComponent<Game19_touch>().hitobj = hitobj.gameObject;
+        spray = Host.Obj("wenxiang");
+        spray.SetActive(false);
+        coil = Play.Box("game19use", 5, -3, trigger: true, body: true);
+        Game19_use use = coil.AddComponent<Game19_use>();
+        use.user = use.box = applebox;
+        use.Crabstick = spray;
+        Play.Box("ground", 0, -2.5f, 12, 0.5f).AddComponent<Game19_ground>();
+        Play.Box("game19des", 7, -3, 2, 2);
+        Engine.Frame(0.02f);
+    }
+
+    /// <summary>The tree has no way to win or lose; what it shows is the apples falling as the hits go on.</summary>
+    [Fact]
+    public void TheCoilOnTheTreeLetsItBeHitAndEachHitDropsApples()
+    {
+        Scene();
+        Play.Tap(applebox);
+        Assert.Empty(hitobj.played);
+        Play.Drag(coil, new Vector3(0, -1, 0));
+        Assert.True(spray.activeSelf);
+        Assert.Equal(0, applebox.layer);
+        Assert.False(coil);
+        Play.Tap(applebox);
+        Assert.Equal(new[] { "G19obj" }, hitobj.played);
+        int hits = 0;
+        while (tree.index < tree.apples.Count) { tree.Hitapplefinished(); Host.Frames(0.2f); hits++; }
+        Assert.InRange(hits, (tree.apples.Count + 2) / 3, tree.apples.Count);
+        Assert.All(tree.apples, a => Assert.Equal(-5f, a.GetComponent<Rigidbody>().velocity.y));
+    }
+
+    /// <summary>12 to 17 apples: the first five on the five places in front (order 2), the rest behind one of
+    /// them (order 0). Each hit lets one to three go in that order; a fallen one comes to the front on the
+    /// ground, and one dragged onto game19des goes when let go.</summary>
+    [Fact]
+    public void ApplesFallInOrderComeForwardOnTheGroundAndGoIntoTheBasket()
+    {
+        Scene();
+        Assert.InRange(tree.apples.Count, 12, 17);
+        for (int i = 0; i < tree.apples.Count; i++)
+        {
+            Assert.Equal(i < 5 ? 2 : 0, tree.apples[i].GetComponent<SpriteRenderer>().sortingOrder);
+            Assert.Contains(tree.apples[i].transform.position, System.Array.ConvertAll(tree.positions, p => p.position));
+            if (i < 5) Assert.Equal(tree.positions[i].position, tree.apples[i].transform.position);
+        }
+        while (tree.index < 6) tree.Hitapplefinished();
+        Assert.InRange(tree.index, 6, 8);
+        Assert.Null(tree.apples[tree.index].GetComponent<Rigidbody>());
+        GameObject back = tree.apples[5];
+        Host.Frames(0.8f);
+        Assert.Equal(2, back.GetComponent<SpriteRenderer>().sortingOrder);
+        Play.Drag(back, new Vector3(7, -3, 0));
+        Assert.False(back);
+    }
+}
+
+public class Game27Tests
+{
+    [Fact]
+    public void TheManagerLaysTwentyCopiesThreePointSixApart()
+    {
+        Host.Level("g27");
+        GameObject tile = Play.Box("tile", 0, 0, 0.5f);
+        tile.SetActive(false);
+        Engine.RegisterPrefab("tile", tile);
+        Host.Obj("game27").AddComponent<Game27_Manager>().prefabs = tile;
+        Engine.Frame(0.02f);
+        for (int i = 0; i <= 20; i++)
+        {
+            RaycastHit hit;
+            bool found = Physics.Raycast(Camera.main.ScreenPointToRay(Engine.ScreenPoint(new Vector3(i * 3.6f, 0, 0))), out hit);
+            Assert.Equal(i < 20, found && hit.collider.name == "tile(Clone)" && hit.collider.gameObject.activeSelf);
+        }
+    }
+}
