@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>Scene pieces and input the tests of levels 17-24 (and g19, g27) share.</summary>
-static class Play
+static class L17To24
 {
     /// <summary>An object with a box collider (3D), as a trigger and with a rigidbody if asked.</summary>
     public static GameObject Box(string name, float x, float y, float w = 1, float h = 1, bool trigger = false, bool body = false, GameObject parent = null)
@@ -36,9 +36,9 @@ static class Play
     /// <summary>A mouse tap where the object is, then the routers' input lock runs out.</summary>
     public static void Click(GameObject go) { Host.Tap(go.transform.position); Host.Frames(0.2f); }
 
-    public static SpriteRenderer Sprite(string name, GameObject parent = null)
+    public static SpriteRenderer Sprite(string name)
     {
-        SpriteRenderer r = Host.Obj(name, parent).AddComponent<SpriteRenderer>();
+        SpriteRenderer r = Host.Obj(name).AddComponent<SpriteRenderer>();
         r.sprite = new Sprite { name = name };
         return r;
     }
@@ -73,7 +73,7 @@ public class Game20Tests
     public void TappingTheFruitOnTheNewestLevelUnlocksTheNextAndIsADefeat()
     {
         GameObject fruit = Fruit(17);
-        Play.Tap(fruit);
+        L17To24.Tap(fruit);
         Host.Frames(0.6f);
         Assert.Equal(Vector3.zero, Host.DefeatScreen);
         Assert.Equal(18, DataMgr.Instance.LoadCfg<Levelcfg>("level.cfg").levelnum);
@@ -83,10 +83,10 @@ public class Game20Tests
     public void OnAnOlderLevelTheFruitUnlocksNothingAndOtherTapsDoNothing()
     {
         GameObject fruit = Fruit(20);
-        Play.Tap(Host.Obj("game20apple"));
+        L17To24.Tap(Host.Obj("game20apple"));
         Host.Frames(0.6f);
         Assert.NotEqual(Vector3.zero, Host.DefeatScreen);
-        Play.Tap(fruit);
+        L17To24.Tap(fruit);
         Host.Frames(0.6f);
         Assert.Equal(Vector3.zero, Host.DefeatScreen);
         Assert.Equal(20, DataMgr.Instance.LevelMem.levelnum);
@@ -106,14 +106,14 @@ public class Game18Tests
         var win = game.AddComponent<Game18_winTrigger>();
         timer = game.AddComponent<Game18_Timer>();
         timer.winTri = win;
-        timer.btn = btn = Play.Box("btn", 0, -3);
+        timer.btn = btn = L17To24.Box("btn", 0, -3);
         timer.btn_off = Host.Obj("btn_off", null, 0, -3);
         timer.light = light = Host.Obj("light");
         timer.thief = thief = Host.Obj("thief");
         timer.bicycle = bicycle = Host.Obj("bicycle");
         foreach (GameObject go in new[] { btn, timer.btn_off, light, thief }) go.SetActive(false);
-        camera1 = Play.Box("shexiangtou1", -4, 2);
-        GameObject camera2 = Play.Box("shexiangtou2", -4, 2);
+        camera1 = L17To24.Box("shexiangtou1", -4, 2);
+        GameObject camera2 = L17To24.Box("shexiangtou2", -4, 2);
         camera2.SetActive(false);
         Game18_touch touch = btn.AddComponent<Game18_touch>();
         touch.timer = timer;
@@ -122,13 +122,13 @@ public class Game18Tests
         touch.shexiangtou2 = camera2;
         Common_Game taps = game.AddComponent<Common_Game>();
         taps.game18_1 = taps.game18_2 = touch;
-        lockItem = Play.Box("game18use", 4, -2, trigger: true, body: true);
+        lockItem = L17To24.Box("game18use", 4, -2, trigger: true, body: true);
         Game18_use use = lockItem.AddComponent<Game18_use>();
         use.game18_suo = lockItem;
         use.winTri = win;
         use.user = lockOn = Host.Obj("suo", null, 2, 0);
         lockOn.SetActive(false);
-        Play.Box("use1box", 2, 0);
+        L17To24.Box("use1box", 2, 0);
         Engine.Frame(0.02f);
     }
 
@@ -139,12 +139,12 @@ public class Game18Tests
         Host.Frames(5.2f);
         Assert.False(GameObject.Find("UI Root/UIParent/Mission1"));
         Assert.True(btn.activeSelf);
-        Play.Click(camera1);
-        Play.Drag(lockItem, new Vector3(2, 0, 0));
+        L17To24.Click(camera1);
+        L17To24.Drag(lockItem, new Vector3(2, 0, 0));
         Assert.True(lockOn.activeSelf);
         Host.Frames(7.3f - timer.t);
         Assert.True(light.activeSelf);
-        Play.Tap(btn);
+        L17To24.Tap(btn);
         Host.Frames(1.6f);
         Assert.True(thief.activeSelf);
         Assert.Equal(Vector3.zero, Host.WinScreen);
@@ -160,8 +160,8 @@ public class Game18Tests
     {
         Scene();
         Host.Frames(5.2f);
-        if (locked) Play.Drag(lockItem, new Vector3(2, 0, 0));
-        if (pressAt > 0) { Host.Frames(pressAt - timer.t); Play.Tap(btn); }
+        if (locked) L17To24.Drag(lockItem, new Vector3(2, 0, 0));
+        if (pressAt > 0) { Host.Frames(pressAt - timer.t); L17To24.Tap(btn); }
         else Host.Frames(7.5f - timer.t);
         Assert.False(light.activeSelf);
         Host.Frames(3f);
@@ -178,18 +178,18 @@ public class Game17Tests
     void Scene()
     {
         Host.Level("g17", 19);
-        car = Play.Box("car", -6, 0, body: true);
+        car = L17To24.Box("car", -6, 0, body: true);
         car.AddComponent<Game17_Car>();
-        GameObject batteryOn = Play.Box("use2end", 1, 0, parent: car);
+        GameObject batteryOn = L17To24.Box("use2end", 1, 0, parent: car);
         batteryOn.SetActive(false);
         var win = Host.Obj("game17").AddComponent<Game17_winTrigger>();
         win.car = car;
         GameObject fuelOn = Host.Obj("fuel");
         fuelOn.SetActive(false);
-        GameObject box1 = Play.Box("use1box", -3, -3);
-        Play.Box("use2box", 0, -3);
-        fuel = Play.Box("game17use1", 3, -3, trigger: true, body: true);
-        battery = Play.Box("game17use2", 5, -3, trigger: true, body: true);
+        GameObject box1 = L17To24.Box("use1box", -3, -3);
+        L17To24.Box("use2box", 0, -3);
+        fuel = L17To24.Box("game17use1", 3, -3, trigger: true, body: true);
+        battery = L17To24.Box("game17use2", 5, -3, trigger: true, body: true);
         foreach (GameObject item in new[] { fuel, battery })
         {
             Game17_use use = item.AddComponent<Game17_use>();
@@ -202,8 +202,8 @@ public class Game17Tests
         light.SetActive(false);
         antenna = Host.Obj("antenna");
         antenna.SetActive(false);
-        Play.Box("carlight", -4, 3);
-        use3 = Play.Box("use3", 4, 3);
+        L17To24.Box("carlight", -4, 3);
+        use3 = L17To24.Box("use3", 4, 3);
         use3.AddComponent<BoxCollider2D>().enabled = false;
         Game17_touch touch = use3.AddComponent<Game17_touch>();
         touch.lightbuff = light;
@@ -217,7 +217,7 @@ public class Game17Tests
 
     Game17_Def1 Cliff(float x)
     {
-        Game17_Def1 cliff = Play.Box("def1", x, 0, trigger: true).AddComponent<Game17_Def1>();
+        Game17_Def1 cliff = L17To24.Box("def1", x, 0, trigger: true).AddComponent<Game17_Def1>();
         cliff.CarDrop = drop;
         return cliff;
     }
@@ -229,10 +229,10 @@ public class Game17Tests
     {
         Scene();
         Cliff(-2);
-        Play.Drag(fuel, new Vector3(-3, -3, 0));
-        Play.Drag(battery, new Vector3(0, -3, 0));
-        Play.Click(GameObject.Find("carlight"));
-        Play.Click(use3);
+        L17To24.Drag(fuel, new Vector3(-3, -3, 0));
+        L17To24.Drag(battery, new Vector3(0, -3, 0));
+        L17To24.Click(GameObject.Find("carlight"));
+        L17To24.Click(use3);
         Assert.True(GameObject.Find("fuel") && GameObject.Find("use2end") && light.activeSelf && antenna.activeSelf);
         Host.Frames(0.6f);
         Assert.Equal(Vector3.zero, Host.WinScreen);
@@ -247,11 +247,11 @@ public class Game17Tests
     {
         Scene();
         Cliff(-2);
-        Play.Drag(battery, new Vector3(2, 0, 0));
+        L17To24.Drag(battery, new Vector3(2, 0, 0));
         Assert.Equal(new Vector3(5, -3, 0), battery.transform.position);
-        Play.Drag(battery, new Vector3(0, -3, 0));
-        Play.Click(use3);
-        Play.Click(GameObject.Find("carlight"));
+        L17To24.Drag(battery, new Vector3(0, -3, 0));
+        L17To24.Click(use3);
+        L17To24.Click(GameObject.Find("carlight"));
         Assert.False(light.activeSelf);
         Host.Frames(10f);
         Assert.False(car.activeSelf);
@@ -267,15 +267,15 @@ public class Game17Tests
     public void TheWoodBreaksUnderTheCarAndTheThirdDangerFiresOnTheFittedBattery(bool battery)
     {
         Scene();
-        var wood = Play.Box("wood", -4, 0, trigger: true);
+        var wood = L17To24.Box("wood", -4, 0, trigger: true);
         wood.AddComponent<SpriteRenderer>();
         Game17_Def2 def2 = wood.AddComponent<Game17_Def2>();
         def2.car = car;
         def2.CarDrop = drop;
-        def2.wooddes = Play.Sprite("wooddes").gameObject;
-        var def3 = Play.Box("def3", -5, 0, trigger: true, body: true).AddComponent<Game17_Def3>();
+        def2.wooddes = L17To24.Sprite("wooddes").gameObject;
+        var def3 = L17To24.Box("def3", -5, 0, trigger: true, body: true).AddComponent<Game17_Def3>();
         def3.car = car;
-        if (battery) Play.Drag(this.battery, new Vector3(0, -3, 0));
+        if (battery) L17To24.Drag(this.battery, new Vector3(0, -3, 0));
         Host.Frames(battery ? 1f : 4f);
         if (battery) { Host.Frames(0.6f); Assert.Equal(Vector3.zero, Host.DefeatScreen); return; }
         Assert.Equal("wooddes", wood.GetComponent<SpriteRenderer>().sprite.name);
@@ -297,13 +297,13 @@ public class Game6Tests
         Host.Level("g6", 20);
         stamina = Host.Obj("slider").AddComponent<UISlider>();
         stamina.value = 1;
-        rabbit = Play.Box("tuzi", -1, -3, body: true);
+        rabbit = L17To24.Box("tuzi", -1, -3, body: true);
         rabbit.AddComponent<Game6_tuzi1>().slider = stamina.gameObject;
-        enemy = Play.Box("tuzi1", 1, -3, body: true);
+        enemy = L17To24.Box("tuzi1", 1, -3, body: true);
         enemy.AddComponent<Game6_tuzienemy>();
         go = Host.Obj("gobtn1", null, 0, -4);
         go.AddComponent<Game6_button>().tuzi = rabbit;
-        Game6_winT1 line = Play.Box("line", 0, 2.5f, 10, 0.2f, trigger: true).AddComponent<Game6_winT1>();
+        Game6_winT1 line = L17To24.Box("line", 0, 2.5f, 10, 0.2f, trigger: true).AddComponent<Game6_winT1>();
         line.tuzi = rabbit;
         line.tuzi1 = enemy;
         Engine.Frame(0.02f);
@@ -313,7 +313,7 @@ public class Game6Tests
     public void GoAndRaisingTheStaminaWhenTheRabbitRestsWinsTheRace()
     {
         Scene();
-        Play.Tap(go);
+        L17To24.Tap(go);
         Host.Frames(4.2f);
         stamina.value = 1;
         Host.Frames(2.5f);
@@ -330,7 +330,7 @@ public class Game6Tests
         Host.Frames(2f);
         Assert.Equal(-3f, rabbit.transform.position.y, 3);
         Assert.InRange(enemy.transform.position.y, -2.3f, -2.1f);
-        Play.Tap(go);
+        L17To24.Tap(go);
         Host.Frames(4.2f);
         Assert.Equal(0.1f, stamina.value, 3);
         Assert.Equal(0.6f, rabbit.transform.position.y, 3);
@@ -346,11 +346,11 @@ public class Game21Tests
 
     void Scene()
     {
-        Play.LevelWithMissionSprite("g21", 21);
+        L17To24.LevelWithMissionSprite("g21", 21);
         lift = Host.Obj("lift").AddComponent<Game21_Manager>();
-        lift.indexnums = Play.Sprite("floor");
+        lift.indexnums = L17To24.Sprite("floor");
         lift.nums = new SpriteRenderer[9];
-        for (int i = 0; i < 9; i++) lift.nums[i] = Play.Sprite("num" + i);
+        for (int i = 0; i < 9; i++) lift.nums[i] = L17To24.Sprite("num" + i);
         Engine.Frame(0.02f);
     }
 
@@ -360,15 +360,15 @@ public class Game21Tests
     public void TheEightDraggedOntoTheKeyTheLiftStillTurnsAtSevenAndStoppingThereIsADefeat()
     {
         Scene();
-        GameObject eight = Play.Box("8", 0, 3, trigger: true, body: true);
+        GameObject eight = L17To24.Box("8", 0, 3, trigger: true, body: true);
         eight.tag = "game21drag";
         eight.AddComponent<SpriteRenderer>();
         GameObject key = Host.Obj("key8");
         key.SetActive(false);
         eight.AddComponent<Game21_Drag>().user = key;
-        GameObject boxer = Play.Box("boxer", 3, -2);
+        GameObject boxer = L17To24.Box("boxer", 3, -2);
         Engine.Frame(0.02f);
-        Play.Drag(eight, new Vector3(3, -2, 0));
+        L17To24.Drag(eight, new Vector3(3, -2, 0));
         Assert.True(key.activeSelf);
         Assert.False(boxer.activeSelf);
         Assert.False(eight);
@@ -419,7 +419,7 @@ public class Game22Tests
     [Fact]
     public void TheTaskShowsAndTheBoughtHintAndAnswerLeadToTheWin()
     {
-        Play.LevelWithMissionSprite("g22", 22);
+        L17To24.LevelWithMissionSprite("g22", 22);
         DataMgr.Instance.LevelMem.levelnum = 22;
         const string menu = "UI Root/UIParent/GameScene/tippanel/tipmenu/";
         Assert.Equal("击中所有的           ", GameObject.Find("UI Root/UIParent/Mission1/FTg23_1").GetComponent<UILabel>().text);
@@ -444,22 +444,22 @@ public class Game25Tests
     void Scene(float carX = 0, float carY = 0)
     {
         Host.Level("g25", 23);
-        car = Play.Box("car", carX, carY, body: true);
+        car = L17To24.Box("car", carX, carY, body: true);
         car.AddComponent<SpriteRenderer>();
         move = car.AddComponent<Game25_move>();
-        move.pics = new[] { Play.Sprite("up"), Play.Sprite("side") };
+        move.pics = new[] { L17To24.Sprite("up"), L17To24.Sprite("side") };
         car.AddComponent<Game25_drag>();
         Game25_touch1 keys = Host.Obj("keys").AddComponent<Game25_touch1>();
         foreach (string key in new[] { "W", "A", "S", "D" })
         {
-            GameObject button = Play.Box(key, -5, -1 - "WASD".IndexOf(key));
+            GameObject button = L17To24.Box(key, -5, -1 - "WASD".IndexOf(key));
             button.AddComponent<Game25_touch>().car = move;
             if (key == "W") keys.W = button; else if (key == "A") keys.A = button; else if (key == "S") keys.E = button; else keys.D = button;
         }
-        Play.Box("win", 3, -3, 1.5f, 1.5f, trigger: true);
-        Play.Box("box1", 0, 0, trigger: true);
-        Play.Box("box2", 0, -6, trigger: true);
-        Play.Box("wall", 0, 4, 4, 0.5f).tag = "game25obs";
+        L17To24.Box("win", 3, -3, 1.5f, 1.5f, trigger: true);
+        L17To24.Box("box1", 0, 0, trigger: true);
+        L17To24.Box("box2", 0, -6, trigger: true);
+        L17To24.Box("wall", 0, 4, 4, 0.5f).tag = "game25obs";
         Engine.Frame(0.02f);
     }
 
@@ -467,11 +467,11 @@ public class Game25Tests
     public void FacingDownTheCarDraggedByHandOntoTheSpotWins()
     {
         Scene();
-        Play.Click(GameObject.Find("S"));
+        L17To24.Click(GameObject.Find("S"));
         Assert.Equal(2, move.carForward);
         Host.Frames(1f);
         Assert.True(car.transform.position.y < -0.3f);
-        Play.Drag(car, new Vector3(3, -3, 0));
+        L17To24.Drag(car, new Vector3(3, -3, 0));
         Host.Frames(0.6f);
         Assert.Equal(Vector3.zero, Host.WinScreen);
     }
@@ -482,10 +482,10 @@ public class Game25Tests
     public void DragOnlyFacingDownDrivingInIsNoWinAndTheWallIsADefeat()
     {
         Scene(1.5f, -3);
-        Play.Click(GameObject.Find("D"));
+        L17To24.Click(GameObject.Find("D"));
         Host.Frames(1.2f);
         Assert.InRange(car.transform.position.x, 1.8f, 2.2f);
-        Play.Drag(car, new Vector3(3, 0, 0));
+        L17To24.Drag(car, new Vector3(3, 0, 0));
         Assert.Equal(-3f, car.transform.position.y, 3);
         Host.Frames(1f);
         Assert.NotEqual(Vector3.zero, Host.WinScreen);
@@ -507,7 +507,7 @@ public class Game3Tests
     void Scene()
     {
         Host.Level("g3", 24);
-        area = Play.Box("area", 0, 0, 6, 4);
+        area = L17To24.Box("area", 0, 0, 6, 4);
         GameObject place = Host.Obj("hitpos");
         hand = Host.Obj("hand", place, 1, 1);
         effect = Host.Obj("hiteffect", place);
@@ -516,8 +516,8 @@ public class Game3Tests
         place.AddComponent<Game3_Pos>().hand = hand;
         nums = Host.Obj("nums").AddComponent<Game3_Nums>();
         nums.SpriteR = new SpriteRenderer[10];
-        for (int i = 0; i < 10; i++) nums.SpriteR[i] = Play.Sprite(i.ToString());
-        nums.Mem = new[] { Play.Sprite("g"), Play.Sprite("s"), Play.Sprite("b") };
+        for (int i = 0; i < 10; i++) nums.SpriteR[i] = L17To24.Sprite(i.ToString());
+        nums.Mem = new[] { L17To24.Sprite("g"), L17To24.Sprite("s"), L17To24.Sprite("b") };
         Game3_Hit hit = hand.AddComponent<Game3_Hit>();
         hit.hit = effect;
         hit.nums = nums.gameObject;
@@ -537,7 +537,7 @@ public class Game3Tests
         Scene();
         for (int i = 1; i <= 100; i++)
         {
-            Play.Click(area);
+            L17To24.Click(area);
             if (i == 21) Assert.Equal("020", Shown);
         }
         Assert.Equal("096", Shown);
@@ -588,17 +588,17 @@ public class Game19Tests
         tree.positions = new Transform[5];
         for (int i = 0; i < 5; i++) tree.positions[i] = Host.Obj("pos" + i, null, -4 + 2 * i, 2).transform;
         hitobj = Host.Obj("hitobj").AddComponent<Animator>();
-        applebox = Play.Box("applebox", 0, -1, trigger: true);
+        applebox = L17To24.Box("applebox", 0, -1, trigger: true);
         applebox.layer = 8;
         applebox.AddComponent<Game19_touch>().hitobj = hitobj.gameObject;
         spray = Host.Obj("wenxiang");
         spray.SetActive(false);
-        coil = Play.Box("game19use", 5, -3, trigger: true, body: true);
+        coil = L17To24.Box("game19use", 5, -3, trigger: true, body: true);
         Game19_use use = coil.AddComponent<Game19_use>();
         use.user = use.box = applebox;
         use.Crabstick = spray;
-        Play.Box("ground", 0, -2.5f, 12, 0.5f).AddComponent<Game19_ground>();
-        Play.Box("game19des", 7, -3, 2, 2);
+        L17To24.Box("ground", 0, -2.5f, 12, 0.5f).AddComponent<Game19_ground>();
+        L17To24.Box("game19des", 7, -3, 2, 2);
         Engine.Frame(0.02f);
     }
 
@@ -607,13 +607,13 @@ public class Game19Tests
     public void TheCoilOnTheTreeLetsItBeHitAndEachHitDropsApples()
     {
         Scene();
-        Play.Tap(applebox);
+        L17To24.Tap(applebox);
         Assert.Empty(hitobj.played);
-        Play.Drag(coil, new Vector3(0, -1, 0));
+        L17To24.Drag(coil, new Vector3(0, -1, 0));
         Assert.True(spray.activeSelf);
         Assert.Equal(0, applebox.layer);
         Assert.False(coil);
-        Play.Tap(applebox);
+        L17To24.Tap(applebox);
         Assert.Equal(new[] { "G19obj" }, hitobj.played);
         int hits = 0;
         while (tree.index < tree.apples.Count) { tree.Hitapplefinished(); Host.Frames(0.2f); hits++; }
@@ -641,7 +641,7 @@ public class Game19Tests
         GameObject back = tree.apples[5];
         Host.Frames(0.8f);
         Assert.Equal(2, back.GetComponent<SpriteRenderer>().sortingOrder);
-        Play.Drag(back, new Vector3(7, -3, 0));
+        L17To24.Drag(back, new Vector3(7, -3, 0));
         Assert.False(back);
     }
 }
@@ -652,7 +652,7 @@ public class Game27Tests
     public void TheManagerLaysTwentyCopiesThreePointSixApart()
     {
         Host.Level("g27");
-        GameObject tile = Play.Box("tile", 0, 0, 0.5f);
+        GameObject tile = L17To24.Box("tile", 0, 0, 0.5f);
         tile.SetActive(false);
         Engine.RegisterPrefab("tile", tile);
         Host.Obj("game27").AddComponent<Game27_Manager>().prefabs = tile;
