@@ -144,7 +144,7 @@ public static class Scenes
         var root = new GameObject("UI Root");
         root.transform.localScale = new Vector3(0.01f, 0.01f, 0.01f);
         GameObject parent = Child("UIParent", root);
-        Child("Mission1", parent);
+        Sprite("Mission1", parent).GetComponent<UISprite>().spriteName = "mission";
         GameObject scene = Child("GameScene", parent);
 
         Button("pause", scene, -580, 300).AddComponent<GamePauseButton>();

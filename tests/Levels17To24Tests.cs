@@ -42,19 +42,6 @@ static class L17To24
         r.sprite = new Sprite { name = name };
         return r;
     }
-
-    /// <summary>Host.Level for the levels whose scene gives Mission1 a sprite that GameFont clears (g21, g22).</summary>
-    public static void LevelWithMissionSprite(string levelId, int nowlevel)
-    {
-        Host.Fresh();
-        Scenes.RegisterAssets();
-        Host.Manager();
-        DataMgr.Instance.LevelMem.nowlevel = nowlevel;
-        DataMgr.Instance.SaveData();
-        Scenes.GameUI(levelId);
-        GameObject.Find("UI Root/UIParent/Mission1").AddComponent<UISprite>().spriteName = "mission";
-        Engine.Frame(0.02f);
-    }
 }
 
 public class Game20Tests
@@ -346,7 +333,7 @@ public class Game21Tests
 
     void Scene()
     {
-        L17To24.LevelWithMissionSprite("g21", 21);
+        Host.Level("g21", 21);
         lift = Host.Obj("lift").AddComponent<Game21_Manager>();
         lift.indexnums = L17To24.Sprite("floor");
         lift.nums = new SpriteRenderer[9];
@@ -419,7 +406,7 @@ public class Game22Tests
     [Fact]
     public void TheTaskShowsAndTheBoughtHintAndAnswerLeadToTheWin()
     {
-        L17To24.LevelWithMissionSprite("g22", 22);
+        Host.Level("g22", 22);
         DataMgr.Instance.LevelMem.levelnum = 22;
         const string menu = "UI Root/UIParent/GameScene/tippanel/tipmenu/";
         Assert.Equal("击中所有的           ", GameObject.Find("UI Root/UIParent/Mission1/FTg23_1").GetComponent<UILabel>().text);

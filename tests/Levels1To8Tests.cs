@@ -65,7 +65,6 @@ public class Game10Tests
 
     static game10_Init Parade()
     {
-        GameObject.Find("UI Root/UIParent/Mission1").AddComponent<UISprite>().spriteName = "mission";
         var comm = new GameObject("anims").AddComponent<Game10_comm>();
         comm.anm = Renderers(6);
         foreach (string n in new[] { "1", "6", "x" }) new GameObject(n).AddComponent<Game10_anim>().anim = comm;

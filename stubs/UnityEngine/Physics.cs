@@ -137,9 +137,12 @@ namespace UnityEngine
             contacts = now;
         }
 
+        /// <summary>A collider belongs to the rigidbody on its own object or the nearest parent's.</summary>
         static bool HasBody(Collider c)
         {
-            return c.GetComponent<Rigidbody>() != null || c.GetComponent<Rigidbody2D>() != null;
+            for (Transform t = c.transform; t != null; t = t.parent)
+                if (t.GetComponent<Rigidbody>() != null || t.GetComponent<Rigidbody2D>() != null) return true;
+            return false;
         }
 
         static void Raise(Collider a, Collider b, string phase)
