@@ -172,3 +172,192 @@ public class Game13Tests
         Assert.Equal(Vector3.zero, Host.DefeatScreen);
     }
 }
+
+/// <summary>g4 (level 10) has no scripts of its own: the task and hints are GameFont's, the answer check is in no file.</summary>
+public class Game4Tests
+{
+    static GameObject Tip(int i) { return GameObject.Find("UI Root/UIParent/GameScene/tippanel/tipmenu/tip" + i); }
+
+    [Fact]
+    public void TheTaskShowsAndOnlyTheSkipHintEndsTheLevel()
+    {
+        Host.Level("g4", 10);
+        DataMgr.Instance.LevelMem.levelnum = 10;
+        Assert.Equal("来道小学数学题开心一下。", Play.Label("Mission1/FTg23_1"));
+        Host.Frames(5);
+        Assert.NotEqual(Vector3.zero, Host.WinScreen);
+        Host.Click(Tip(3));
+        Host.Frames(0.6f);
+        Assert.Equal(Vector3.zero, Host.WinScreen);
+        Assert.Equal(11, DataMgr.Instance.LevelMem.levelnum);
+        Assert.Equal(3, DataMgr.Instance.TipMem.tipnum);
+    }
+
+    [Fact]
+    public void HintsCostOneAndTwoOnceAndShowTheFruitHints()
+    {
+        Host.Level("g4", 10);
+        Host.Click(Tip(1));
+        GameObject text1 = GameObject.Find("UI Root/UIParent/GameScene/tippanel/tipmenu/tip1text");
+        Assert.Equal("仔细的看看每个水果。", text1.GetComponentInChildren<UILabel>().text);
+        Host.Click(Tip(2));
+        Assert.False(text1.activeSelf);
+        Assert.Equal("并不是每份香蕉都是一样的。", Play.Label("GameScene/tippanel/tipmenu/tip2text/FTg23_1"));
+        Host.Click(Tip(1));
+        Host.Click(Tip(2));
+        Assert.Equal(3, DataMgr.Instance.TipMem.tipnum);
+    }
+}
+
+public class Game14Tests
+{
+    [Fact]
+    public void AnAnimalIsDraggedByItsGrabPointAndLetGoWithASound()
+    {
+        Host.Level("g14", 11);
+        Play.Clips("drag_end");
+        GameObject hen = Play.Box("hen", -2, 0), rabbit = Play.Box("rabbit", 2, 0);
+        foreach (GameObject a in new[] { hen, rabbit }) { a.tag = "game14move"; a.AddComponent<Game14_touch>(); }
+        Host.Frames(0.1f);
+        Assert.Equal("屏幕中有多少腿？", Play.Label("Mission1/FTg23_1"));
+        Play.Drag(new Vector3(2.3f, 0.2f, 0), new Vector3(0.3f, -1.8f, 0));
+        Assert.Equal(new Vector3(0, -2, 0), rabbit.transform.position);
+        Assert.Equal(new Vector3(-2, 0, 0), hen.transform.position);
+        Assert.Contains("drag_end", Engine.playedClips);
+        Host.Frames(1);
+        Assert.NotEqual(Vector3.zero, Host.WinScreen);
+        Assert.NotEqual(Vector3.zero, Host.DefeatScreen);
+    }
+}
+
+public class Game16Tests
+{
+    GameObject cup, point, min, max, door, open;
+    SpriteRenderer[] big, small;
+
+    void Scene()
+    {
+        Host.Level("g16", 12);
+        Play.Clips("game16_start", "drag_end");
+        cup = Host.Obj("cup");
+        point = Host.Obj("point", null, 0, -1);
+        point.AddComponent<SpriteRenderer>();
+        big = Play.Sprites(3);
+        small = Play.Sprites(3);
+        min = Play.Box("min", -2, -3);
+        max = Play.Box("max", 2, -3);
+        foreach (GameObject m in new[] { min, max })
+        {
+            Game16_button b = m.AddComponent<Game16_button>();
+            b.obj = cup; b.point = point; b.min = min; b.max = max; b.sr1 = big; b.sr2 = small;
+            b.enabled = false;
+        }
+        Game16_start start = Host.Obj("start").AddComponent<Game16_start>();
+        start.min = min; start.max = max;
+        door = Play.Box("door", 4, 0);
+        open = Play.Hidden("dooropen");
+        door.AddComponent<Game16_door>().doorOpen = open;
+        Engine.Frame(0.02f);
+    }
+
+    Sprite Point { get { return point.GetComponent<SpriteRenderer>().sprite; } }
+
+    [Fact]
+    public void BettingOnSmallShowsASmallPointAndLosesWhenTheCupRises()
+    {
+        Scene();
+        Host.Frames(1);
+        Play.Touch(G.Tap, min);
+        Assert.Contains(Point, small.Select(s => s.sprite));
+        Host.Frames(1);
+        Assert.Equal(1.5f, cup.transform.position.y);
+        Host.Frames(0.5f);
+        Assert.Equal(Vector3.zero, Host.DefeatScreen);
+    }
+
+    [Fact]
+    public void TheBetsOpenAfterOneSecondPulsingAndTakeOneChoice()
+    {
+        Scene();
+        Assert.Contains("game16_start", Engine.playedClips);
+        Play.Touch(G.Tap, max);
+        Assert.Null(Point);
+        Host.Frames(1.52f);
+        Assert.InRange(max.transform.localScale.x, 1.05f, 1.1f);
+        Play.Touch(G.Tap, max);
+        Sprite shown = Point;
+        Assert.Contains(shown, big.Select(s => s.sprite));
+        Play.Touch(G.Tap, min);
+        Assert.Same(shown, Point);
+    }
+
+    [Fact]
+    public void ADoubleTapOpensTheDoorOnceAndNothingWins()
+    {
+        Scene();
+        Play.Touch(G.Tap, door);
+        Assert.False(open.activeSelf);
+        Play.Touch(G.DoubleTap, door);
+        Assert.True(open.activeSelf);
+        Assert.Null(Play.Picked(door.transform.position));
+        Host.Frames(3);
+        Assert.NotEqual(Vector3.zero, Host.WinScreen);
+        Assert.NotEqual(Vector3.zero, Host.DefeatScreen);
+    }
+}
+
+public class Game9Tests
+{
+    GameObject box, panel;
+    Game9_Input input;
+
+    void Scene()
+    {
+        Host.Level("g9", 13);
+        panel = Host.Obj("mima", null, 0, -1);
+        panel.AddComponent<Game9_Mima>();
+        input = Host.Obj("input").AddComponent<Game9_Input>();
+        input.SpriteR = Play.Sprites(10);
+        input.selfR = Play.Sprites(4, true);
+        box = Play.Box("game9box", 0, 2, null, 2);
+        box.AddComponent<Game9_box>().Mima = panel;
+        string[] keys = { "1", "2", "3", "4", "5", "6", "7", "8", "9", "0", "c", "enter" };
+        for (int i = 0; i < keys.Length; i++)
+            Play.Box(keys[i], -5.5f + i, 0, panel).AddComponent<Game9_box>().InputGo = input.gameObject;
+        panel.transform.localScale = Vector3.zero;
+        Engine.Frame(0.02f);
+    }
+
+    void Key(string k) { Play.Touch(G.Tap, GameObject.Find("mima/" + k)); }
+
+    [Fact]
+    public void TheBoxOpensTheCodePanelAndAnyCodeEnteredLoses()
+    {
+        Scene();
+        Play.Touch(G.Tap, box);
+        Host.Frames(0.5f);
+        Assert.Equal(0.7f, panel.transform.localScale.x, 3);
+        foreach (string k in new[] { "1", "9", "8", "7" }) Key(k);
+        Assert.Same(input.SpriteR[9].sprite, input.selfR[1].sprite);
+        Key("enter");
+        Host.Frames(0.5f);
+        Assert.Equal(Vector3.zero, Host.DefeatScreen);
+    }
+
+    [Fact]
+    public void TheCodeTakesFourDigitsAndCClearsIt()
+    {
+        Scene();
+        Play.Touch(G.Tap, box);
+        Assert.Null(Play.Picked(box.transform.position));
+        Host.Frames(0.5f);
+        foreach (string k in new[] { "1", "2", "3", "4", "5" }) Key(k);
+        Assert.Equal("1234", input.Mem);
+        Key("c");
+        Assert.Empty(input.Mem);
+        Assert.DoesNotContain(input.selfR, r => r.gameObject.activeSelf);
+        Key("6");
+        Assert.Same(input.SpriteR[6].sprite, input.selfR[0].sprite);
+        Assert.True(input.selfR[0].gameObject.activeSelf);
+    }
+}
