@@ -186,6 +186,8 @@ public class Game4Tests
         Assert.Equal("来道小学数学题开心一下。", Play.Label("Mission1/FTg23_1"));
         Host.Frames(5);
         Assert.NotEqual(Vector3.zero, Host.WinScreen);
+        Host.Click(GameObject.Find("UI Root/UIParent/GameScene/tip"));
+        Host.Frames(0.6f);
         Host.Click(Tip(3));
         Host.Frames(0.6f);
         Assert.Equal(Vector3.zero, Host.WinScreen);
@@ -359,5 +361,308 @@ public class Game9Tests
         Key("6");
         Assert.Same(input.SpriteR[6].sprite, input.selfR[0].sprite);
         Assert.True(input.selfR[0].gameObject.activeSelf);
+    }
+}
+
+public class Game26Tests
+{
+    GameObject lift, door, open, player2, player3;
+
+    void Scene()
+    {
+        Host.Level("g26", 14);
+        lift = Host.Obj("shengluo", null, 0, 2);
+        lift.AddComponent<Rigidbody>();
+        GameObject tribox = Play.Box("tribox", 0, 0, lift, 0.4f);
+        tribox.AddComponent<Rigidbody>();
+        GameObject ctrl = Host.Obj("buttons");
+        Game26_touch2 buttons = ctrl.AddComponent<Game26_touch2>();
+        ctrl.AddComponent<Game26_button>();
+        foreach (string k in new[] { "A", "W", "S", "D", "enter" }) Play.Box(k, "AWSDe".IndexOf(k[0]) - 2, -3);
+        Game26_move move = lift.AddComponent<Game26_move>();
+        move.pos = new[] { Host.Obj("top", null, 0, 2).transform, Host.Obj("right", null, 2, 2).transform, Host.Obj("bottom", null, 0, 0.2f).transform };
+        move.dianti = ctrl;
+        buttons.dianti = move;
+        Game26_Player p = Host.Obj("player", null, -2, 2).AddComponent<Game26_Player>();
+        p.gameObject.AddComponent<SpriteRenderer>();
+        p.pics = Play.Sprites(1);
+        p.Player = Host.Obj("Player");
+        p.Player1 = Play.Hidden("Player1"); p.Player2 = player2 = Play.Hidden("Player2"); p.Player3 = player3 = Play.Hidden("Player3");
+        p.Player4 = Host.Obj("Player4");
+        p.shengluo = lift;
+        p.empty = Host.Obj("empty");
+        p.door = open = Play.Hidden("dooropen");
+        door = Play.Box("door", -4, 0);
+        p.T1 = new[] { lift.transform, Host.Obj("ground", null, 0, -2).transform };
+        p.T2 = new[] { Host.Obj("roof", null, 0, 4).transform };
+        p.T3 = new[] { door.transform };
+        buttons.Player = p.gameObject;
+        GameObject edge = Play.Box("edge", 2, 2);
+        edge.GetComponent<BoxCollider>().isTrigger = true;
+        foreach (GameObject g in new[] { door, edge })
+        {
+            Game26_touch t = g.AddComponent<Game26_touch>();
+            t.Player = p.gameObject; t.shengluo = move; t.test = buttons;
+        }
+        Engine.Frame(0.02f);
+    }
+
+    void Press(string keys)
+    {
+        foreach (char k in keys)
+        {
+            Host.Tap(Play.Picked(new Vector3("AWSDe".IndexOf(k) - 2, -3, 0)).transform.position);
+            Host.Frames(0.6f);
+        }
+    }
+
+    [Fact]
+    public void DoubleTappingTheStairsDoorWalksTaotaoHome()
+    {
+        Scene();
+        Play.Touch(G.DoubleTap, door);
+        Host.Frames(2);
+        Assert.True(open.activeSelf);
+        Host.Frames(1);
+        Assert.Equal(Vector3.zero, Host.WinScreen);
+    }
+
+    [Fact]
+    public void TheLiftStaysInItsShaftMovingItShutsTheDoorAndEnterCountsOnlyAtTheBottom()
+    {
+        Scene();
+        Press("AW");
+        Assert.Equal(new Vector3(0, 2, 0), lift.transform.position);
+        Press("D");
+        Assert.Equal(0.5f, lift.transform.position.x, 1);
+        Play.Touch(G.DoubleTap, door);
+        Press("e");
+        Press("S");
+        Assert.Equal(2, lift.transform.position.y, 3);
+        Host.Frames(6);
+        Assert.False(open.activeSelf);
+        Assert.NotEqual(Vector3.zero, Host.WinScreen);
+        Assert.NotEqual(Vector3.zero, Host.DefeatScreen);
+    }
+
+    [Theory]
+    [InlineData("SSSS", "Player2")]
+    [InlineData("DDDDSSSS", "Player3")]
+    public void TakingTheLiftDownEndsInAFall(string keys, string fallen)
+    {
+        Scene();
+        Press(keys);
+        Assert.Equal(0.2f, lift.transform.position.y, 3);
+        Press("e");
+        Host.Frames(5.5f);
+        Assert.Equal(Vector3.zero, Host.DefeatScreen);
+        Assert.Equal(fallen, new[] { player2, player3 }.Single(p => p.activeSelf).name);
+    }
+}
+
+public class Game11Tests
+{
+    GameObject box, mima, boom, clock, touch;
+    GameObject[] keys;
+    Game11_Input input;
+
+    void Scene()
+    {
+        Host.Level("g11", 15);
+        Play.Clips("game9_cut", "game11_boom");
+        boom = Play.Hidden("boom");
+        mima = Host.Obj("mima", null, -4, 0);
+        mima.transform.localScale = Vector3.zero;
+        mima.AddComponent<Game11_Mima>();
+        box = Play.Box("game1box", -4, 2);
+        box.AddComponent<Game11_box>().Mima = mima;
+        input = Host.Obj("input").AddComponent<Game11_Input>();
+        input.SpriteR = Play.Sprites(10);
+        input.selfR = Play.Sprites(6, true);
+        input.numsPos = new Vector3[10];
+        input.cards = new System.Collections.Generic.List<int>();
+        input.boom = boom;
+        GameObject pad = Host.Obj("keypad", null, 0, -1.5f);
+        keys = Enumerable.Range(0, 12).Select(i => Play.Box(i < 10 ? i.ToString() : i == 10 ? "c" : "enter", i % 6 - 2.5f, -(i / 6), pad, 0.9f)).ToArray();
+        input.numTrans = keys.Take(10).Select(k => k.transform).ToList();
+        foreach (GameObject k in keys) k.AddComponent<Game11_box>().InputGo = input.gameObject;
+        clock = Host.Obj("clock", null, 4, 3);
+        Game11_Time time = clock.AddComponent<Game11_Time>();
+        time.selfSprite = clock.AddComponent<SpriteRenderer>();
+        time.allSprite = Play.Sprites(10);
+        time.boom = boom;
+        for (int i = 0; i < 2; i++)
+        {
+            GameObject wire = Host.Obj(i == 0 ? "redwire" : "bluewire", null, i, 2);
+            wire.AddComponent<BoxCollider2D>().size = new Vector2(0.2f, 2);
+            wire.GetComponent<BoxCollider2D>().isTrigger = true;
+            if (i == 0)
+            {
+                Game11_Trigger t = wire.AddComponent<Game11_Trigger>();
+                t.redline = Host.Obj("redline"); t.redlinecut = Play.Hidden("redlinecut"); t.boom = boom; t.TimeOver = time;
+            }
+            else
+            {
+                Game11_Trigger1 t = wire.AddComponent<Game11_Trigger1>();
+                t.buleline = Host.Obj("blueline"); t.bulelinecut = Play.Hidden("bluelinecut"); t.boom = boom; t.TimeOver = time;
+            }
+        }
+        touch = Host.Obj("touch", null, -2, 2);
+        touch.AddComponent<BoxCollider2D>().size = new Vector2(0.2f, 0.2f);
+        touch.AddComponent<Rigidbody2D>();
+        touch.AddComponent<Game11_touch>();
+        Engine.Frame(0.02f);
+    }
+
+    void Type(string code) { foreach (char k in code) Play.Touch(G.Tap, GameObject.Find("keypad/" + (k == 'e' ? "enter" : k.ToString()))); }
+
+    [Fact]
+    public void TheCodeFromTheTaskTypedOnTheMovingKeysDefusesTheBomb()
+    {
+        Scene();
+        Play.Touch(G.Tap, box);
+        Host.Frames(0.5f);
+        Assert.Equal(0.6f, mima.transform.localScale.x, 3);
+        Type("684532e");
+        Host.Frames(0.5f);
+        Assert.Equal(Vector3.zero, Host.WinScreen);
+        Host.Frames(9);
+        Assert.False(boom.activeSelf);
+        Assert.NotEqual(Vector3.zero, Host.DefeatScreen);
+    }
+
+    [Fact]
+    public void TheKeysShuffleAfterEachDigitSixAreKeptAndAWrongCodeExplodes()
+    {
+        Scene();
+        Vector3[] places = keys.Take(10).Select(k => k.transform.localPosition).ToArray();
+        Type("1");
+        Assert.Equal(places.OrderBy(p => p.x).ThenBy(p => p.y), keys.Take(10).Select(k => k.transform.localPosition).OrderBy(p => p.x).ThenBy(p => p.y));
+        Assert.NotEqual(places, keys.Take(10).Select(k => k.transform.localPosition));
+        Type("234567");
+        Assert.Equal("123456", input.Mem);
+        Type("c");
+        Assert.Empty(input.Mem);
+        Assert.DoesNotContain(input.selfR, r => r.gameObject.activeSelf);
+        Type("6845e");
+        Assert.True(boom.activeSelf);
+        Host.Frames(0.5f);
+        Assert.Equal(Vector3.zero, Host.DefeatScreen);
+        Assert.Contains("game11_boom", Engine.playedClips);
+    }
+
+    [Fact]
+    public void TheClockCountsNineSecondsToTheBlastAndStopsWhilePaused()
+    {
+        Scene();
+        Host.Frames(4.5f);
+        Assert.Same(clock.GetComponent<Game11_Time>().allSprite[5].sprite, clock.GetComponent<SpriteRenderer>().sprite);
+        Host.Click(GameObject.Find("UI Root/UIParent/GameScene/pause"));
+        Host.Frames(6);
+        Assert.False(boom.activeSelf);
+        Host.Tap(Vector3.zero);
+        Host.Frames(4.4f);
+        Assert.False(boom.activeSelf);
+        Host.Frames(0.2f);
+        Assert.True(boom.activeSelf);
+        Host.Frames(0.5f);
+        Assert.Equal(Vector3.zero, Host.DefeatScreen);
+    }
+
+    [Theory]
+    [InlineData("redwire", "redlinecut")]
+    [InlineData("bluewire", "bluelinecut")]
+    public void SwipingAcrossAWireCutsItAndTheBombGoesOffHalfASecondLater(string wire, string cut)
+    {
+        Scene();
+        Play.Drag(touch.transform.position, GameObject.Find(wire).transform.position, G.SwipeStart, G.Swipe, G.SwipeEnd);
+        Assert.True(GameObject.Find(cut).activeSelf && boom.activeSelf);
+        Assert.NotEqual(Vector3.zero, Host.DefeatScreen);
+        Host.Frames(0.9f);
+        Assert.Equal(Vector3.zero, Host.DefeatScreen);
+    }
+}
+
+public class Game12Tests
+{
+    GameObject thief, money, caught, obstacle;
+    Game12_police police;
+    Game12_police1 police1;
+
+    void Scene()
+    {
+        Host.Level("g12", 16);
+        thief = Play.Box("thief", 0, 0, null, 0.4f);
+        thief.AddComponent<Rigidbody>();
+        Game12_thief t = thief.AddComponent<Game12_thief>();
+        t.money = money = Host.Obj("money", null, 0, 1);
+        t.sd = caught = Play.Hidden("sd");
+        foreach (var z in new[] { new { n = "detri", x = 0f, y = 1f }, new { n = "defeat1", x = 0f, y = -1f }, new { n = "defeat", x = 1f, y = 0f }, new { n = "win", x = -2f, y = 0f } })
+            Play.Box(z.n, z.x, z.y, null, 0.4f).GetComponent<BoxCollider>().isTrigger = true;
+        police = Host.Obj("police", null, -3, 3).AddComponent<Game12_police>();
+        police1 = Host.Obj("police1", null, 3, 3.5f).AddComponent<Game12_police1>();
+        police.gameObject.AddComponent<SpriteRenderer>().sprite = new Sprite();
+        police1.gameObject.AddComponent<SpriteRenderer>().sprite = new Sprite();
+        police.shoudian1 = Host.Obj("torch"); police.shoudian1.AddComponent<SpriteRenderer>();
+        police1.shoudian = Host.Obj("torch1");
+        police.TurnP = Play.Hidden("turn"); police1.TurnP = Play.Hidden("turn1");
+        t.Police1 = police.gameObject; t.Police2 = police1.gameObject;
+        Host.Obj("buttons").AddComponent<Common_button>().theif = thief;
+        foreach (string k in new[] { "W", "S", "A", "D" }) Play.Box(k, 3 + "ADWS".IndexOf(k) % 2 * 2 - 1, -3 + ("WS".IndexOf(k) < 0 ? 0 : 1 - 2 * "WS".IndexOf(k)) * 0.6f, null, 0.5f);
+        obstacle = Play.Box("touchobstacle", -4, 2);
+        obstacle.AddComponent<Game12_touch>().thief = t;
+        Engine.Frame(0.02f);
+    }
+
+    void Walk(string keys)
+    {
+        foreach (char k in keys)
+        {
+            Host.Tap(GameObject.Find(k.ToString()).transform.position);
+            Host.Frames(0.6f);
+        }
+    }
+
+    [Fact]
+    public void LeavingByThePolicesRoadWithoutTheMoneyWins()
+    {
+        Scene();
+        Walk("AAAA");
+        Host.Frames(0.5f);
+        Assert.Equal(Vector3.zero, Host.WinScreen);
+        Assert.True(money.activeSelf);
+    }
+
+    [Fact]
+    public void TheAlarmAndTheGuardsAtTheExitCountOnlyOnceTheMoneyIsTaken()
+    {
+        Scene();
+        Walk("SSWWDDAA");
+        Assert.False(police.TurnP.activeSelf || caught.activeSelf);
+        Walk("WW");
+        Assert.False(money.activeSelf);
+        Walk("SSSS");
+        Host.Frames(1);
+        Assert.Equal(0, police.transform.position.x, 3);
+        Assert.Equal(0, police1.transform.position.x, 3);
+        Assert.True(police.TurnP.activeSelf && police1.TurnP.activeSelf);
+        Walk("WWD");
+        Assert.NotEqual(Vector3.zero, Host.DefeatScreen);
+        Walk("D");
+        Assert.True(caught.activeSelf);
+        Host.Frames(0.5f);
+        Assert.Equal(Vector3.zero, Host.DefeatScreen);
+    }
+
+    [Fact]
+    public void EachTapIsHalfAStepAndTheObstacleBreaksOnTheFifthTap()
+    {
+        Scene();
+        Walk("WD");
+        Assert.Equal(new Vector3(0.5f, 0.5f, 0), thief.transform.position);
+        for (int i = 0; i < 4; i++) Play.Touch(G.Tap, obstacle);
+        Assert.True(obstacle != null);
+        Play.Touch(G.Tap, obstacle);
+        Assert.True(obstacle == null);
     }
 }
