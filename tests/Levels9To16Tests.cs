@@ -68,16 +68,9 @@ public class Game13Tests
     Game13_Timer timer;
     Game13_sleep sleep;
 
-    /// <summary>Level 9's scene: Host.Level's, with Mission1 an NGUI sprite (Game13_Font clears it).</summary>
     void Scene()
     {
-        Host.Fresh();
-        Scenes.RegisterAssets();
-        Host.Manager();
-        DataMgr.Instance.LevelMem.nowlevel = 9;
-        DataMgr.Instance.SaveData();
-        Scenes.GameUI("g13");
-        GameObject.Find("UI Root/UIParent/Mission1").AddComponent<UISprite>();
+        Host.Level("g13", 9);
         Play9.Clips("game13_hit");
         Game13_lightbuff light = Host.Obj("lightbuff").AddComponent<Game13_lightbuff>();
         black = Host.Obj("black");
