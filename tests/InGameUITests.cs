@@ -6,7 +6,6 @@ public class InGameUITests
 {
     const string UI = Host.UI;
     static readonly Vector3 Parked = new Vector3(2000, 2000, 0);
-    static void Click(string path) { Host.Click(GameObject.Find(path)); }
     static void Send(EventDef.ButtonEvent e) { EventManager._instance.SendEvent(e); }
     static int Played(string clip) { return Engine.playedClips.Count(c => c == clip); }
 
@@ -64,11 +63,11 @@ public class InGameUITests
     {
         Host.Level("g10", 2);
         Transform mover = Mover();
-        Click(UI + "pause");
+        Host.Click(UI + "pause");
         Assert.Equal(Vector3.zero, Host.At(UI + "pausePanel"));
         Assert.Equal(new Vector3(0, 0, -5), Host.At(UI + "mask"));
         Assert.False(Moves(mover));
-        Click(UI + "pause");
+        Host.Click(UI + "pause");
         Assert.Equal(1, Played("button_sound"));
 
         Host.Frames(0.2f);
@@ -77,8 +76,8 @@ public class InGameUITests
         Assert.Equal(new Vector3(2000, 2000, -5), Host.At(UI + "mask"));
         Assert.True(Moves(mover));
 
-        Click(UI + "pause");
-        Click(UI + "pausePanel/pausemenu/home");
+        Host.Click(UI + "pause");
+        Host.Click(UI + "pausePanel/pausemenu/home");
         Assert.Equal("SelectScene", Engine.loadedLevel);
     }
 
@@ -89,7 +88,7 @@ public class InGameUITests
     {
         Host.Level("g10", 2);
         Send(end);
-        Click(UI + "pause");
+        Host.Click(UI + "pause");
         Assert.Equal(Parked, Host.At(UI + "pausePanel"));
     }
 
@@ -99,7 +98,7 @@ public class InGameUITests
         Host.Level("g10", 2);
         AudioSource bgm = GameObject.Find("BGM").GetComponent<AudioSource>();
         Assert.True(bgm.isPlaying);
-        Click(UI + "pausePanel/pausemenu/GameObject/SoundOpen");
+        Host.Click(UI + "pausePanel/pausemenu/GameObject/SoundOpen");
         Engine.Frame(0.02f);
         Assert.False(bgm.isPlaying);
         AudioMgr.Instance.PlayClip("game_win");
@@ -107,7 +106,7 @@ public class InGameUITests
         DataMgr.Instance.InitData();
         Assert.Equal((int)SoundState.Close, DataMgr.Instance.SoundMem.buff);
 
-        Click(UI + "pausePanel/pausemenu/GameObject/SoundClose");
+        Host.Click(UI + "pausePanel/pausemenu/GameObject/SoundClose");
         Engine.Frame(0.02f);
         Assert.True(bgm.isPlaying);
         DataMgr.Instance.InitData();
@@ -119,7 +118,7 @@ public class InGameUITests
     {
         Host.Level("g10", 2);
         Transform mover = Mover();
-        Click(UI + "tip");
+        Host.Click(UI + "tip");
         Assert.Equal(Vector3.zero, Host.At(UI + "tippanel"));
         Assert.Equal(new Vector3(0, 0, -5), Host.At(UI + "mask"));
         Assert.Equal(new Vector3(409, 833, 0), Host.At(UI + "tippanel/tipmenu"));
@@ -128,7 +127,7 @@ public class InGameUITests
         Assert.Equal(Vector3.zero, Host.At(UI + "tippanel/tipmenu"));
         Assert.Equal(Vector3.one, GameObject.Find(UI + "tippanel/tipmenu").transform.localScale);
 
-        Click(UI + "tippanel/tipmenu/Tipclose");
+        Host.Click(UI + "tippanel/tipmenu/Tipclose");
         Host.Frames(0.6f);
         Assert.Equal(Parked, Host.At(UI + "tippanel"));
         Assert.Equal(new Vector3(2000, 2000, -5), Host.At(UI + "mask"));
@@ -139,15 +138,15 @@ public class InGameUITests
     public void HintsOneAndTwoCostOnceAndShowTheirText()
     {
         Host.Level("g23", 1);
-        Click(UI + "tip");
+        Host.Click(UI + "tip");
         Host.Frames(0.5f);
-        Click(UI + "tippanel/tipmenu/tip1");
-        Click(UI + "tippanel/tipmenu/tip1");
+        Host.Click(UI + "tippanel/tipmenu/tip1");
+        Host.Click(UI + "tippanel/tipmenu/tip1");
         Engine.Frame(0.02f);
         Assert.Equal(5, DataMgr.Instance.TipMem.tipnum);
         Assert.Null(GameObject.Find(UI + "tippanel/tipmenu/tip1/Tip1Light"));
         Assert.NotNull(GameObject.Find(UI + "tippanel/tipmenu/tip1text"));
-        Click(UI + "tippanel/tipmenu/tip2");
+        Host.Click(UI + "tippanel/tipmenu/tip2");
         Engine.Frame(0.02f);
         Assert.Equal("x3", GameObject.Find(UI + "tippanel/tipmenu/tipnum").GetComponent<UILabel>().text);
         Assert.Null(GameObject.Find(UI + "tippanel/tipmenu/tip1text"));
@@ -165,9 +164,9 @@ public class InGameUITests
     {
         Host.Level("g23", 1);
         DataMgr.Instance.LevelMem.levelnum = levelnum;
-        Click(UI + "tip");
+        Host.Click(UI + "tip");
         Host.Frames(0.5f);
-        Click(UI + "tippanel/tipmenu/tip3");
+        Host.Click(UI + "tippanel/tipmenu/tip3");
         Assert.Equal(left, DataMgr.Instance.TipMem.tipnum);
         Assert.Equal(Parked, Host.At(UI + "tippanel"));
         Host.Frames(0.6f);
@@ -179,8 +178,8 @@ public class InGameUITests
     {
         Host.Level("g23", 1);
         DataMgr.Instance.TipMem.tipnum = 2;
-        Click(UI + "tip");
-        Click(UI + "tippanel/tipmenu/tip3");
+        Host.Click(UI + "tip");
+        Host.Click(UI + "tippanel/tipmenu/tip3");
         Assert.Equal(2, DataMgr.Instance.TipMem.tipnum);
         Assert.Equal(Vector3.zero, Host.At(UI + "tipshop"));
         Assert.Equal(Parked, Host.WinScreen);
@@ -191,13 +190,13 @@ public class InGameUITests
     {
         Host.Level("g23", 1);
         Send(EventDef.ButtonEvent.ShopIn);
-        Click(UI + "tipshop/Sprite (1)/Sprite (2)");
+        Host.Click(UI + "tipshop/Sprite (1)/Sprite (2)");
         Assert.Equal("正在加载请稍后!", GameObject.Find(UI + "tipshop/Sprite/FTg23_1").GetComponent<UILabel>().text);
         Send(EventDef.ButtonEvent.SetVideo);
-        Click(UI + "tipshop/close");
+        Host.Click(UI + "tipshop/close");
         Assert.Equal(Vector3.zero, Host.At(UI + "tipshop"));
         Send(EventDef.ButtonEvent.VideoEnd);
-        Click(UI + "tipshop/close");
+        Host.Click(UI + "tipshop/close");
         Assert.Equal(Parked, Host.At(UI + "tipshop"));
 
         Assert.Null(GameObject.Find(UI + "tippanel/tipmenu/add"));
@@ -210,13 +209,13 @@ public class InGameUITests
     public void TheHintButtonDoesNothingWhilePausedOrAfterAWin()
     {
         Host.Level("g23", 1);
-        Click(UI + "pause");
-        Click(UI + "tip");
+        Host.Click(UI + "pause");
+        Host.Click(UI + "tip");
         Assert.Equal(Parked, Host.At(UI + "tippanel"));
         Host.Frames(0.2f);
         Host.Tap(Vector3.zero);
         Send(EventDef.ButtonEvent.RightAnswer);
-        Click(UI + "tip");
+        Host.Click(UI + "tip");
         Assert.Equal(Parked, Host.At(UI + "tippanel"));
     }
 
@@ -240,9 +239,9 @@ public class InGameUITests
         Host.Frames(0.6f);
         Assert.Equal(Parked, Host.DefeatScreen);
 
-        Click(UI + "Win/bg/go");
+        Host.Click(UI + "Win/bg/go");
         Assert.Equal("g10", Engine.loadedLevel);
-        Click(UI + "Win/bg/back");
+        Host.Click(UI + "Win/bg/back");
         Assert.Equal("SelectScene", Engine.loadedLevel);
     }
 
@@ -260,7 +259,7 @@ public class InGameUITests
         Assert.Equal(Parked, Host.WinScreen);
         Assert.Equal(1, DataMgr.Instance.LevelMem.levelnum);
 
-        Click(UI + "Defeat/bg/regame");
+        Host.Click(UI + "Defeat/bg/regame");
         Assert.Equal("g23", Engine.loadedLevel);
     }
 }

@@ -1,48 +1,6 @@
 using UnityEngine;
 using Xunit;
-
-/// <summary>Scene pieces and input the tests of levels 17-24 (and g19, g27) share.</summary>
-static class L17To24
-{
-    /// <summary>An object with a box collider (3D), as a trigger and with a rigidbody if asked.</summary>
-    public static GameObject Box(string name, float x, float y, float w = 1, float h = 1, bool trigger = false, bool body = false, GameObject parent = null)
-    {
-        GameObject go = Host.Obj(name, parent, x, y);
-        BoxCollider box = go.AddComponent<BoxCollider>();
-        box.size = new Vector3(w, h, 1);
-        box.isTrigger = trigger;
-        if (body) go.AddComponent<Rigidbody>();
-        return go;
-    }
-
-    public static void Gesture(EasyTouch.GestureType type, GameObject picked, Vector3 from, Vector3 to)
-    {
-        EasyTouch.Raise(type, picked, Engine.ScreenPoint(from), Engine.ScreenPoint(to));
-    }
-
-    /// <summary>A finger drags the object to the world point, rests there two frames and lets go.</summary>
-    public static void Drag(GameObject go, Vector3 to)
-    {
-        Vector3 from = go.transform.position;
-        Gesture(EasyTouch.GestureType.DragStart, go, from, from);
-        Gesture(EasyTouch.GestureType.Drag, go, from, to);
-        Host.Frames(0.04f);
-        Gesture(EasyTouch.GestureType.DragEnd, go, from, to);
-        Engine.Frame(0.02f);
-    }
-
-    public static void Tap(GameObject go) { Gesture(EasyTouch.GestureType.Tap, go, go.transform.position, go.transform.position); }
-
-    /// <summary>A mouse tap where the object is, then the routers' input lock runs out.</summary>
-    public static void Click(GameObject go) { Host.Tap(go.transform.position); Host.Frames(0.2f); }
-
-    public static SpriteRenderer Sprite(string name)
-    {
-        SpriteRenderer r = Host.Obj(name).AddComponent<SpriteRenderer>();
-        r.sprite = new Sprite { name = name };
-        return r;
-    }
-}
+using G = EasyTouch.GestureType;
 
 public class Game20Tests
 {
@@ -60,7 +18,7 @@ public class Game20Tests
     public void TappingTheFruitOnTheNewestLevelUnlocksTheNextAndIsADefeat()
     {
         GameObject fruit = Fruit(17);
-        L17To24.Tap(fruit);
+        Host.Touch(G.Tap, fruit);
         Host.Frames(0.6f);
         Assert.Equal(Vector3.zero, Host.DefeatScreen);
         Assert.Equal(18, DataMgr.Instance.LoadCfg<Levelcfg>("level.cfg").levelnum);
@@ -70,10 +28,10 @@ public class Game20Tests
     public void OnAnOlderLevelTheFruitUnlocksNothingAndOtherTapsDoNothing()
     {
         GameObject fruit = Fruit(20);
-        L17To24.Tap(Host.Obj("game20apple"));
+        Host.Touch(G.Tap, Host.Obj("game20apple"));
         Host.Frames(0.6f);
         Assert.NotEqual(Vector3.zero, Host.DefeatScreen);
-        L17To24.Tap(fruit);
+        Host.Touch(G.Tap, fruit);
         Host.Frames(0.6f);
         Assert.Equal(Vector3.zero, Host.DefeatScreen);
         Assert.Equal(20, DataMgr.Instance.LevelMem.levelnum);
@@ -93,14 +51,14 @@ public class Game18Tests
         var win = game.AddComponent<Game18_winTrigger>();
         timer = game.AddComponent<Game18_Timer>();
         timer.winTri = win;
-        timer.btn = btn = L17To24.Box("btn", 0, -3);
-        timer.btn_off = Host.Obj("btn_off", null, 0, -3);
-        timer.light = light = Host.Obj("light");
-        timer.thief = thief = Host.Obj("thief");
+        timer.btn = btn = Host.Box("btn", 0, -3);
+        btn.SetActive(false);
+        timer.btn_off = Host.Hidden("btn_off", null, 0, -3);
+        timer.light = light = Host.Hidden("light");
+        timer.thief = thief = Host.Hidden("thief");
         timer.bicycle = bicycle = Host.Obj("bicycle");
-        foreach (GameObject go in new[] { btn, timer.btn_off, light, thief }) go.SetActive(false);
-        camera1 = L17To24.Box("shexiangtou1", -4, 2);
-        GameObject camera2 = L17To24.Box("shexiangtou2", -4, 2);
+        camera1 = Host.Box("shexiangtou1", -4, 2);
+        GameObject camera2 = Host.Box("shexiangtou2", -4, 2);
         camera2.SetActive(false);
         Game18_touch touch = btn.AddComponent<Game18_touch>();
         touch.timer = timer;
@@ -109,13 +67,12 @@ public class Game18Tests
         touch.shexiangtou2 = camera2;
         Common_Game taps = game.AddComponent<Common_Game>();
         taps.game18_1 = taps.game18_2 = touch;
-        lockItem = L17To24.Box("game18use", 4, -2, trigger: true, body: true);
+        lockItem = Host.Box("game18use", 4, -2, trigger: true, body: true);
         Game18_use use = lockItem.AddComponent<Game18_use>();
         use.game18_suo = lockItem;
         use.winTri = win;
-        use.user = lockOn = Host.Obj("suo", null, 2, 0);
-        lockOn.SetActive(false);
-        L17To24.Box("use1box", 2, 0);
+        use.user = lockOn = Host.Hidden("suo", null, 2, 0);
+        Host.Box("use1box", 2, 0);
         Engine.Frame(0.02f);
     }
 
@@ -126,12 +83,12 @@ public class Game18Tests
         Host.Frames(5.2f);
         Assert.False(GameObject.Find("UI Root/UIParent/Mission1"));
         Assert.True(btn.activeSelf);
-        L17To24.Click(camera1);
-        L17To24.Drag(lockItem, new Vector3(2, 0, 0));
+        Host.Press(camera1);
+        Host.Drag(lockItem, new Vector3(2, 0, 0));
         Assert.True(lockOn.activeSelf);
         Host.Frames(7.3f - timer.t);
         Assert.True(light.activeSelf);
-        L17To24.Tap(btn);
+        Host.Touch(G.Tap, btn);
         Host.Frames(1.6f);
         Assert.True(thief.activeSelf);
         Assert.Equal(Vector3.zero, Host.WinScreen);
@@ -147,8 +104,8 @@ public class Game18Tests
     {
         Scene();
         Host.Frames(5.2f);
-        if (locked) L17To24.Drag(lockItem, new Vector3(2, 0, 0));
-        if (pressAt > 0) { Host.Frames(pressAt - timer.t); L17To24.Tap(btn); }
+        if (locked) Host.Drag(lockItem, new Vector3(2, 0, 0));
+        if (pressAt > 0) { Host.Frames(pressAt - timer.t); Host.Touch(G.Tap, btn); }
         else Host.Frames(7.5f - timer.t);
         Assert.False(light.activeSelf);
         Host.Frames(3f);
@@ -165,18 +122,17 @@ public class Game17Tests
     void Scene()
     {
         Host.Level("g17", 19);
-        car = L17To24.Box("car", -6, 0, body: true);
+        car = Host.Box("car", -6, 0, body: true);
         car.AddComponent<Game17_Car>();
-        GameObject batteryOn = L17To24.Box("use2end", 1, 0, parent: car);
+        GameObject batteryOn = Host.Box("use2end", 1, 0, parent: car);
         batteryOn.SetActive(false);
         var win = Host.Obj("game17").AddComponent<Game17_winTrigger>();
         win.car = car;
-        GameObject fuelOn = Host.Obj("fuel");
-        fuelOn.SetActive(false);
-        GameObject box1 = L17To24.Box("use1box", -3, -3);
-        L17To24.Box("use2box", 0, -3);
-        fuel = L17To24.Box("game17use1", 3, -3, trigger: true, body: true);
-        battery = L17To24.Box("game17use2", 5, -3, trigger: true, body: true);
+        GameObject fuelOn = Host.Hidden("fuel");
+        GameObject box1 = Host.Box("use1box", -3, -3);
+        Host.Box("use2box", 0, -3);
+        fuel = Host.Box("game17use1", 3, -3, trigger: true, body: true);
+        battery = Host.Box("game17use2", 5, -3, trigger: true, body: true);
         foreach (GameObject item in new[] { fuel, battery })
         {
             Game17_use use = item.AddComponent<Game17_use>();
@@ -185,26 +141,23 @@ public class Game17Tests
             use.user2 = batteryOn;
             use.winTri = win;
         }
-        light = Host.Obj("lightbuff");
-        light.SetActive(false);
-        antenna = Host.Obj("antenna");
-        antenna.SetActive(false);
-        L17To24.Box("carlight", -4, 3);
-        use3 = L17To24.Box("use3", 4, 3);
+        light = Host.Hidden("lightbuff");
+        antenna = Host.Hidden("antenna");
+        Host.Box("carlight", -4, 3);
+        use3 = Host.Box("use3", 4, 3);
         use3.AddComponent<BoxCollider2D>().enabled = false;
         Game17_touch touch = use3.AddComponent<Game17_touch>();
         touch.lightbuff = light;
         touch.use3 = antenna;
         touch.winTri = win;
         use3.AddComponent<Common_Game>();
-        drop = Host.Obj("cardrop");
-        drop.SetActive(false);
+        drop = Host.Hidden("cardrop");
         Engine.Frame(0.02f);
     }
 
     Game17_Def1 Cliff(float x)
     {
-        Game17_Def1 cliff = L17To24.Box("def1", x, 0, trigger: true).AddComponent<Game17_Def1>();
+        Game17_Def1 cliff = Host.Box("def1", x, 0, trigger: true).AddComponent<Game17_Def1>();
         cliff.CarDrop = drop;
         return cliff;
     }
@@ -216,10 +169,10 @@ public class Game17Tests
     {
         Scene();
         Cliff(-2);
-        L17To24.Drag(fuel, new Vector3(-3, -3, 0));
-        L17To24.Drag(battery, new Vector3(0, -3, 0));
-        L17To24.Click(GameObject.Find("carlight"));
-        L17To24.Click(use3);
+        Host.Drag(fuel, new Vector3(-3, -3, 0));
+        Host.Drag(battery, new Vector3(0, -3, 0));
+        Host.Press(GameObject.Find("carlight"));
+        Host.Press(use3);
         Assert.True(GameObject.Find("fuel") && GameObject.Find("use2end") && light.activeSelf && antenna.activeSelf);
         Host.Frames(0.6f);
         Assert.Equal(Vector3.zero, Host.WinScreen);
@@ -234,11 +187,11 @@ public class Game17Tests
     {
         Scene();
         Cliff(-2);
-        L17To24.Drag(battery, new Vector3(2, 0, 0));
+        Host.Drag(battery, new Vector3(2, 0, 0));
         Assert.Equal(new Vector3(5, -3, 0), battery.transform.position);
-        L17To24.Drag(battery, new Vector3(0, -3, 0));
-        L17To24.Click(use3);
-        L17To24.Click(GameObject.Find("carlight"));
+        Host.Drag(battery, new Vector3(0, -3, 0));
+        Host.Press(use3);
+        Host.Press(GameObject.Find("carlight"));
         Assert.False(light.activeSelf);
         Host.Frames(10f);
         Assert.False(car.activeSelf);
@@ -254,15 +207,15 @@ public class Game17Tests
     public void TheWoodBreaksUnderTheCarAndTheThirdDangerFiresOnTheFittedBattery(bool battery)
     {
         Scene();
-        var wood = L17To24.Box("wood", -4, 0, trigger: true);
+        var wood = Host.Box("wood", -4, 0, trigger: true);
         wood.AddComponent<SpriteRenderer>();
         Game17_Def2 def2 = wood.AddComponent<Game17_Def2>();
         def2.car = car;
         def2.CarDrop = drop;
-        def2.wooddes = L17To24.Sprite("wooddes").gameObject;
-        var def3 = L17To24.Box("def3", -5, 0, trigger: true, body: true).AddComponent<Game17_Def3>();
+        def2.wooddes = Host.Sprite("wooddes").gameObject;
+        var def3 = Host.Box("def3", -5, 0, trigger: true, body: true).AddComponent<Game17_Def3>();
         def3.car = car;
-        if (battery) L17To24.Drag(this.battery, new Vector3(0, -3, 0));
+        if (battery) Host.Drag(this.battery, new Vector3(0, -3, 0));
         Host.Frames(battery ? 1f : 4f);
         if (battery) { Host.Frames(0.6f); Assert.Equal(Vector3.zero, Host.DefeatScreen); return; }
         Assert.Equal("wooddes", wood.GetComponent<SpriteRenderer>().sprite.name);
@@ -284,13 +237,13 @@ public class Game6Tests
         Host.Level("g6", 20);
         stamina = Host.Obj("slider").AddComponent<UISlider>();
         stamina.value = 1;
-        rabbit = L17To24.Box("tuzi", -1, -3, body: true);
+        rabbit = Host.Box("tuzi", -1, -3, body: true);
         rabbit.AddComponent<Game6_tuzi1>().slider = stamina.gameObject;
-        enemy = L17To24.Box("tuzi1", 1, -3, body: true);
+        enemy = Host.Box("tuzi1", 1, -3, body: true);
         enemy.AddComponent<Game6_tuzienemy>();
         go = Host.Obj("gobtn1", null, 0, -4);
         go.AddComponent<Game6_button>().tuzi = rabbit;
-        Game6_winT1 line = L17To24.Box("line", 0, 2.5f, 10, 0.2f, trigger: true).AddComponent<Game6_winT1>();
+        Game6_winT1 line = Host.Box("line", 0, 2.5f, 10, 0.2f, trigger: true).AddComponent<Game6_winT1>();
         line.tuzi = rabbit;
         line.tuzi1 = enemy;
         Engine.Frame(0.02f);
@@ -300,7 +253,7 @@ public class Game6Tests
     public void GoAndRaisingTheStaminaWhenTheRabbitRestsWinsTheRace()
     {
         Scene();
-        L17To24.Tap(go);
+        Host.Touch(G.Tap, go);
         Host.Frames(4.2f);
         stamina.value = 1;
         Host.Frames(2.5f);
@@ -317,7 +270,7 @@ public class Game6Tests
         Host.Frames(2f);
         Assert.Equal(-3f, rabbit.transform.position.y, 3);
         Assert.InRange(enemy.transform.position.y, -2.3f, -2.1f);
-        L17To24.Tap(go);
+        Host.Touch(G.Tap, go);
         Host.Frames(4.2f);
         Assert.Equal(0.1f, stamina.value, 3);
         Assert.Equal(0.6f, rabbit.transform.position.y, 3);
@@ -335,9 +288,8 @@ public class Game21Tests
     {
         Host.Level("g21", 21);
         lift = Host.Obj("lift").AddComponent<Game21_Manager>();
-        lift.indexnums = L17To24.Sprite("floor");
-        lift.nums = new SpriteRenderer[9];
-        for (int i = 0; i < 9; i++) lift.nums[i] = L17To24.Sprite("num" + i);
+        lift.indexnums = Host.Sprite("floor");
+        lift.nums = Host.Sprites(9, "num");
         Engine.Frame(0.02f);
     }
 
@@ -347,15 +299,14 @@ public class Game21Tests
     public void TheEightDraggedOntoTheKeyTheLiftStillTurnsAtSevenAndStoppingThereIsADefeat()
     {
         Scene();
-        GameObject eight = L17To24.Box("8", 0, 3, trigger: true, body: true);
+        GameObject eight = Host.Box("8", 0, 3, trigger: true, body: true);
         eight.tag = "game21drag";
         eight.AddComponent<SpriteRenderer>();
-        GameObject key = Host.Obj("key8");
-        key.SetActive(false);
+        GameObject key = Host.Hidden("key8");
         eight.AddComponent<Game21_Drag>().user = key;
-        GameObject boxer = L17To24.Box("boxer", 3, -2);
+        GameObject boxer = Host.Box("boxer", 3, -2);
         Engine.Frame(0.02f);
-        L17To24.Drag(eight, new Vector3(3, -2, 0));
+        Host.Drag(eight, new Vector3(3, -2, 0));
         Assert.True(key.activeSelf);
         Assert.False(boxer.activeSelf);
         Assert.False(eight);
@@ -408,15 +359,15 @@ public class Game22Tests
     {
         Host.Level("g22", 22);
         DataMgr.Instance.LevelMem.levelnum = 22;
-        const string menu = "UI Root/UIParent/GameScene/tippanel/tipmenu/";
-        Assert.Equal("击中所有的           ", GameObject.Find("UI Root/UIParent/Mission1/FTg23_1").GetComponent<UILabel>().text);
+        const string menu = Host.UI + "tippanel/tipmenu/";
+        Assert.Equal("击中所有的           ", Host.Label("Mission1/FTg23_1"));
         Assert.Null(GameObject.Find("UI Root/UIParent/Mission1").GetComponent<UISprite>().spriteName);
-        Host.Click(GameObject.Find("UI Root/UIParent/GameScene/tip"));
+        Host.Click(Host.UI + "tip");
         Host.Frames(0.6f);
-        Host.Click(GameObject.Find(menu + "tip1"));
-        Assert.Equal("真的击中所有的了么？", GameObject.Find(menu + "tip1text/FTg23_1").GetComponent<UILabel>().text);
+        Host.Click(menu + "tip1");
+        Assert.Equal("真的击中所有的了么？", Host.Label("GameScene/tippanel/tipmenu/tip1text/FTg23_1"));
         Assert.False(GameObject.Find(menu + "tip2text"));
-        Host.Click(GameObject.Find(menu + "tip3"));
+        Host.Click(menu + "tip3");
         Host.Frames(0.6f);
         Assert.Equal(2, DataMgr.Instance.TipMem.tipnum);
         Assert.Equal(Vector3.zero, Host.WinScreen);
@@ -431,22 +382,22 @@ public class Game25Tests
     void Scene(float carX = 0, float carY = 0)
     {
         Host.Level("g25", 23);
-        car = L17To24.Box("car", carX, carY, body: true);
+        car = Host.Box("car", carX, carY, body: true);
         car.AddComponent<SpriteRenderer>();
         move = car.AddComponent<Game25_move>();
-        move.pics = new[] { L17To24.Sprite("up"), L17To24.Sprite("side") };
+        move.pics = new[] { Host.Sprite("up"), Host.Sprite("side") };
         car.AddComponent<Game25_drag>();
         Game25_touch1 keys = Host.Obj("keys").AddComponent<Game25_touch1>();
         foreach (string key in new[] { "W", "A", "S", "D" })
         {
-            GameObject button = L17To24.Box(key, -5, -1 - "WASD".IndexOf(key));
+            GameObject button = Host.Box(key, -5, -1 - "WASD".IndexOf(key));
             button.AddComponent<Game25_touch>().car = move;
             if (key == "W") keys.W = button; else if (key == "A") keys.A = button; else if (key == "S") keys.E = button; else keys.D = button;
         }
-        L17To24.Box("win", 3, -3, 1.5f, 1.5f, trigger: true);
-        L17To24.Box("box1", 0, 0, trigger: true);
-        L17To24.Box("box2", 0, -6, trigger: true);
-        L17To24.Box("wall", 0, 4, 4, 0.5f).tag = "game25obs";
+        Host.Box("win", 3, -3, 1.5f, 1.5f, trigger: true);
+        Host.Box("box1", 0, 0, trigger: true);
+        Host.Box("box2", 0, -6, trigger: true);
+        Host.Box("wall", 0, 4, 4, 0.5f).tag = "game25obs";
         Engine.Frame(0.02f);
     }
 
@@ -454,11 +405,11 @@ public class Game25Tests
     public void FacingDownTheCarDraggedByHandOntoTheSpotWins()
     {
         Scene();
-        L17To24.Click(GameObject.Find("S"));
+        Host.Press(GameObject.Find("S"));
         Assert.Equal(2, move.carForward);
         Host.Frames(1f);
         Assert.True(car.transform.position.y < -0.3f);
-        L17To24.Drag(car, new Vector3(3, -3, 0));
+        Host.Drag(car, new Vector3(3, -3, 0));
         Host.Frames(0.6f);
         Assert.Equal(Vector3.zero, Host.WinScreen);
     }
@@ -469,10 +420,10 @@ public class Game25Tests
     public void DragOnlyFacingDownDrivingInIsNoWinAndTheWallIsADefeat()
     {
         Scene(1.5f, -3);
-        L17To24.Click(GameObject.Find("D"));
+        Host.Press(GameObject.Find("D"));
         Host.Frames(1.2f);
         Assert.InRange(car.transform.position.x, 1.8f, 2.2f);
-        L17To24.Drag(car, new Vector3(3, 0, 0));
+        Host.Drag(car, new Vector3(3, 0, 0));
         Assert.Equal(-3f, car.transform.position.y, 3);
         Host.Frames(1f);
         Assert.NotEqual(Vector3.zero, Host.WinScreen);
@@ -494,17 +445,14 @@ public class Game3Tests
     void Scene()
     {
         Host.Level("g3", 24);
-        area = L17To24.Box("area", 0, 0, 6, 4);
+        area = Host.Box("area", 0, 0, 6, 4);
         GameObject place = Host.Obj("hitpos");
-        hand = Host.Obj("hand", place, 1, 1);
-        effect = Host.Obj("hiteffect", place);
-        hand.SetActive(false);
-        effect.SetActive(false);
+        hand = Host.Hidden("hand", place, 1, 1);
+        effect = Host.Hidden("hiteffect", place);
         place.AddComponent<Game3_Pos>().hand = hand;
         nums = Host.Obj("nums").AddComponent<Game3_Nums>();
-        nums.SpriteR = new SpriteRenderer[10];
-        for (int i = 0; i < 10; i++) nums.SpriteR[i] = L17To24.Sprite(i.ToString());
-        nums.Mem = new[] { L17To24.Sprite("g"), L17To24.Sprite("s"), L17To24.Sprite("b") };
+        nums.SpriteR = Host.Sprites(10, "");
+        nums.Mem = new[] { Host.Sprite("g"), Host.Sprite("s"), Host.Sprite("b") };
         Game3_Hit hit = hand.AddComponent<Game3_Hit>();
         hit.hit = effect;
         hit.nums = nums.gameObject;
@@ -524,7 +472,7 @@ public class Game3Tests
         Scene();
         for (int i = 1; i <= 100; i++)
         {
-            L17To24.Click(area);
+            Host.Press(area);
             if (i == 21) Assert.Equal("020", Shown);
         }
         Assert.Equal("096", Shown);
@@ -565,27 +513,25 @@ public class Game19Tests
     void Scene()
     {
         Host.Level("g19");
-        GameObject apple = new GameObject("apple");
+        GameObject apple = Host.Hidden("apple");
         apple.tag = "game19_apple";
         apple.AddComponent<SpriteRenderer>();
-        apple.SetActive(false);
         Engine.RegisterPrefab("apple", apple);
         tree = Host.Obj("tree").AddComponent<Game19_hit>();
         tree.applesPref = apple;
         tree.positions = new Transform[5];
         for (int i = 0; i < 5; i++) tree.positions[i] = Host.Obj("pos" + i, null, -4 + 2 * i, 2).transform;
         hitobj = Host.Obj("hitobj").AddComponent<Animator>();
-        applebox = L17To24.Box("applebox", 0, -1, trigger: true);
+        applebox = Host.Box("applebox", 0, -1, trigger: true);
         applebox.layer = 8;
         applebox.AddComponent<Game19_touch>().hitobj = hitobj.gameObject;
-        spray = Host.Obj("wenxiang");
-        spray.SetActive(false);
-        coil = L17To24.Box("game19use", 5, -3, trigger: true, body: true);
+        spray = Host.Hidden("wenxiang");
+        coil = Host.Box("game19use", 5, -3, trigger: true, body: true);
         Game19_use use = coil.AddComponent<Game19_use>();
         use.user = use.box = applebox;
         use.Crabstick = spray;
-        L17To24.Box("ground", 0, -2.5f, 12, 0.5f).AddComponent<Game19_ground>();
-        L17To24.Box("game19des", 7, -3, 2, 2);
+        Host.Box("ground", 0, -2.5f, 12, 0.5f).AddComponent<Game19_ground>();
+        Host.Box("game19des", 7, -3, 2, 2);
         Engine.Frame(0.02f);
     }
 
@@ -594,13 +540,13 @@ public class Game19Tests
     public void TheCoilOnTheTreeLetsItBeHitAndEachHitDropsApples()
     {
         Scene();
-        L17To24.Tap(applebox);
+        Host.Touch(G.Tap, applebox);
         Assert.Empty(hitobj.played);
-        L17To24.Drag(coil, new Vector3(0, -1, 0));
+        Host.Drag(coil, new Vector3(0, -1, 0));
         Assert.True(spray.activeSelf);
         Assert.Equal(0, applebox.layer);
         Assert.False(coil);
-        L17To24.Tap(applebox);
+        Host.Touch(G.Tap, applebox);
         Assert.Equal(new[] { "G19obj" }, hitobj.played);
         int hits = 0;
         while (tree.index < tree.apples.Count) { tree.Hitapplefinished(); Host.Frames(0.2f); hits++; }
@@ -628,7 +574,7 @@ public class Game19Tests
         GameObject back = tree.apples[5];
         Host.Frames(0.8f);
         Assert.Equal(2, back.GetComponent<SpriteRenderer>().sortingOrder);
-        L17To24.Drag(back, new Vector3(7, -3, 0));
+        Host.Drag(back, new Vector3(7, -3, 0));
         Assert.False(back);
     }
 }
@@ -639,16 +585,15 @@ public class Game27Tests
     public void TheManagerLaysTwentyCopiesThreePointSixApart()
     {
         Host.Level("g27");
-        GameObject tile = L17To24.Box("tile", 0, 0, 0.5f);
+        GameObject tile = Host.Box("tile", 0, 0, 0.5f);
         tile.SetActive(false);
         Engine.RegisterPrefab("tile", tile);
         Host.Obj("game27").AddComponent<Game27_Manager>().prefabs = tile;
         Engine.Frame(0.02f);
         for (int i = 0; i <= 20; i++)
         {
-            RaycastHit hit;
-            bool found = Physics.Raycast(Camera.main.ScreenPointToRay(Engine.ScreenPoint(new Vector3(i * 3.6f, 0, 0))), out hit);
-            Assert.Equal(i < 20, found && hit.collider.name == "tile(Clone)" && hit.collider.gameObject.activeSelf);
+            GameObject hit = Host.Picked(new Vector3(i * 3.6f, 0, 0));
+            Assert.Equal(i < 20, hit != null && hit.name == "tile(Clone)" && hit.activeSelf);
         }
     }
 }

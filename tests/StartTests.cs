@@ -29,7 +29,7 @@ public class StartTests
         Assert.NotNull(Title);
 
         // A later start in the same session (back from level select) shows the title at once.
-        Host.Click(GameObject.Find("UI Root/go"));
+        Host.Click("UI Root/go");
         Engine.Frame(0.02f);
         Assert.Equal("SelectScene", Engine.loadedLevel);
         Scenes.InitScene();
@@ -46,9 +46,9 @@ public class StartTests
     public void ALanguageIsSavedAndChangesFlagAndTitle(string button, int id, string flag, string title)
     {
         OpenTitle();
-        Host.Click(GameObject.Find("UI Root/LanguageButton"));
+        Host.Click("UI Root/LanguageButton");
         Assert.Equal(new Vector3(0, 200, 0), GameObject.Find("UI Root/LanguagePanel").transform.localPosition);
-        Host.Click(GameObject.Find("UI Root/LanguagePanel/" + button));
+        Host.Click("UI Root/LanguagePanel/" + button);
 
         DataMgr.Instance.InitData();
         Assert.Equal(id, DataMgr.Instance.SoundMem.LocalizationId);
@@ -61,8 +61,8 @@ public class StartTests
     public void ClosingTheLanguagePanelChangesNothing()
     {
         OpenTitle();
-        Host.Click(GameObject.Find("UI Root/LanguageButton"));
-        Host.Click(GameObject.Find("UI Root/LanguagePanel/close"));
+        Host.Click("UI Root/LanguageButton");
+        Host.Click("UI Root/LanguagePanel/close");
         Assert.Equal(new Vector3(2000, 2000, 0), GameObject.Find("UI Root/LanguagePanel").transform.localPosition);
         DataMgr.Instance.InitData();
         Assert.Equal(1, DataMgr.Instance.SoundMem.LocalizationId);
@@ -106,7 +106,7 @@ public class StartTests
         Assert.NotNull(GameObject.Find("selectpage/1/ischecked"));
         Assert.Null(GameObject.Find("selectpage/0/ischecked"));
 
-        Host.Click(GameObject.Find("selectpage/3"));
+        Host.Click("selectpage/3");
         Host.Frames(0.6f);
         Assert.Equal(3, select.currentpage);
         Assert.Equal(Vector3.zero, GameObject.Find("Page3").transform.localPosition);
@@ -123,7 +123,7 @@ public class StartTests
     public void BackLoadsTheTitleScene()
     {
         OpenSelect(1);
-        Host.Click(GameObject.Find("back"));
+        Host.Click("back");
         Assert.Equal("InitScene", Engine.loadedLevel);
     }
 
@@ -133,7 +133,7 @@ public class StartTests
     public void ALevelButtonSavesNowlevelAndLoadsItsScene(int level, string scene)
     {
         OpenSelect(25);
-        Host.Click(GameObject.Find("Page" + (level - 1) / 6 + "/level" + ((level - 1) % 6 + 1) + "/open"));
+        Host.Click("Page" + (level - 1) / 6 + "/level" + ((level - 1) % 6 + 1) + "/open");
         Assert.Equal(scene, Engine.loadedLevel);
         DataMgr.Instance.InitData();
         Assert.Equal(level, DataMgr.Instance.LevelMem.nowlevel);
