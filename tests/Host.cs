@@ -14,7 +14,9 @@ static class Host
     {
         Engine.Reset();
         Engine.Seed(1);
-        string dir = Path.Combine(Path.GetTempPath(), "game-tests-" + Path.GetRandomFileName());
+        // One save folder for the whole run, emptied for each test.
+        string dir = Path.Combine(Path.GetTempPath(), "game-tests-" + System.Environment.ProcessId);
+        if (Directory.Exists(dir)) Directory.Delete(dir, true);
         Directory.CreateDirectory(dir);
         Application.persistentDataPath = dir;
         AudioMgr.Instance.Audios.Clear();
