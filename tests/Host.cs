@@ -63,10 +63,7 @@ static class Host
 
     public static GameObject Obj(string name, GameObject parent = null, float x = 0, float y = 0)
     {
-        var go = new GameObject(name);
-        if (parent != null) go.transform.parent = parent.transform;
-        go.transform.localPosition = new Vector3(x, y, 0);
-        return go;
+        return Scenes.Child(name, parent, x, y);
     }
 
     /// <summary>An object made inactive, as the inspector leaves what a script shows later.</summary>
