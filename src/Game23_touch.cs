@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The yard of level 23: climbing the wall by the tree or the ladder gets the player caught, and the
+/// The yard of level 1: climbing the wall by the tree or the ladder gets the player caught, and the
 /// owner opens the door after the third knock.
 /// </summary>
 public class Game23_touch : MonoBehaviour {

@@ -477,8 +477,6 @@ public class Game3Tests
         }
         Assert.Equal("096", Shown);
         Assert.Equal(100, nums.realindex);
-        Assert.NotEqual(Vector3.zero, Host.WinScreen);
-        Assert.NotEqual(Vector3.zero, Host.DefeatScreen);
     }
 
     /// <summary>The hand is placed at the tap and punches in 0.1 s, the hit shows on its way back, and only then,

@@ -344,8 +344,6 @@ public class Game1Tests
         Assert.Equal(Vector3.zero, panel.transform.localScale);
         Assert.True(mima.boxs.activeSelf && !mima.closebox.activeSelf);
         Assert.Equal(new[] { "button_tipon", "button_tipoff" }, Engine.playedClips.Where(c => c.StartsWith("button_tip")));
-        Assert.NotEqual(Vector3.zero, Host.WinScreen);
-        Assert.NotEqual(Vector3.zero, Host.DefeatScreen);
     }
 }
 

@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.Camera: one fixed orthographic view, 100 screen pixels to a world unit, with the
-// world origin at the centre of a 1280x720 screen.
+// Stand-in for UnityEngine.Camera, Renderer, Sprite, SpriteRenderer and Animator: the camera is one fixed
+// orthographic view, 100 screen pixels to a world unit, with the world origin at the centre of a 1280x720 screen.
 namespace UnityEngine
 {
     public class Camera : Behaviour

@@ -1,4 +1,5 @@
-// Stand-in for Unity's UnityEngine math types (Vector2, Vector3, Color, Ray, Random): the members the game calls.
+// Stand-in for Unity's math types (Vector2, Vector3, Color, Ray, Random), TouchPhase, FormerlySerializedAs
+// and the UnityEngine.UI namespace: the members the game calls.
 namespace UnityEngine
 {
     public struct Vector2
