@@ -63,6 +63,11 @@ public class Common_button : MonoBehaviour {
 				buttons.Enter1();
 				inputBuff=false;
 			}
+			if(Input.GetMouseButtonDown(0)&&isCollider&&hit.collider.name.Equals("enter2")){
+				AudioMgr.Instance.PlayClip("button_sound");
+				buttons.Enter2();
+				inputBuff=false;
+			}
 			// W, S, A and D look up Game12_thief on theif at every tap; theif must carry that
 			// component.
 			if(Input.GetMouseButtonDown(0)&&isCollider&&hit.collider.name.Equals("W")){

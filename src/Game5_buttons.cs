@@ -8,6 +8,7 @@ public class Game5_buttons : MonoBehaviour {
 
 	public int RealGindex;
 	public int RealSindex;
+	public Game10_Finished finished;
 
 	// Use this for initialization
 	void Start () {
@@ -21,6 +22,8 @@ public class Game5_buttons : MonoBehaviour {
 		// 0..9, e.g. Sindex 17 gives 8.
 		RealSindex = Sindex/2;
 		RealGindex = Gindex/2;
+		Mem[0].sprite = SpriteR[RealGindex].sprite;
+		Mem[1].sprite = SpriteR[RealSindex].sprite;
 	}
 
 	public void SPlus(){
@@ -65,6 +68,17 @@ public class Game5_buttons : MonoBehaviour {
 		// Compares the halved digits, so Sindex 16 or 17 with Gindex 14 or 15 gives 8 and 7 and
 		// counts as right.
 		if(RealSindex*10+RealGindex==87){
+			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.RightAnswer, null, null);
+		}
+		else
+		{
+			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.WrongAnswer, null, null);
+		}
+	}
+
+	public void Enter2(){
+		// Level 2 (g10) asks how many of the paraded animals there were; finishedNum is that count.
+		if(RealSindex*10+RealGindex==finished.finishedNum){
 			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.RightAnswer, null, null);
 		}
 		else

@@ -64,6 +64,22 @@ public class Game10Tests
         Assert.Null(mission1.GetComponent<UISprite>().spriteName);
     }
 
+    [Theory]
+    [InlineData(0, true)]
+    [InlineData(1, false)]
+    public void TheCountEnteredWithTheNumberButtonsWinsAndAnotherNumberLoses(int off, bool wins)
+    {
+        game10_Init init = Parade();
+        Game5_buttons buttons = Game5Tests.Panel("gplus", "enter2");
+        buttons.finished = init.finished;
+        Host.Frames(14.5f);
+        Game5Tests.Press("gplus", 2 * (init.finished.finishedNum + off));
+        Game5Tests.Press("enter2");
+        Host.Frames(0.5f);
+        Assert.Equal(wins, Host.WinScreen == Vector3.zero);
+        Assert.Equal(!wins, Host.DefeatScreen == Vector3.zero);
+    }
+
     [Fact]
     public void TheParadeFreezesWhilePausedAndEachAnimalShowsTheSpriteOfItsName()
     {
@@ -85,23 +101,31 @@ public class Game10Tests
 
 public class Game5Tests
 {
+    /// <summary>The number panel as g5 and g10 have it: ten digit pictures, the two shown digits, and the buttons.</summary>
+    internal static Game5_buttons Panel(params string[] names)
+    {
+        var panel = new GameObject("buttons");
+        Game5_buttons buttons = panel.AddComponent<Game5_buttons>();
+        buttons.SpriteR = Host.Sprites(10, "digit", true);
+        buttons.Mem = Host.Sprites(2, "shown");
+        panel.AddComponent<Common_button>().buttons = buttons;
+        for (int i = 0; i < names.Length; i++) Host.Box(names[i], -5 + 2 * i, -2, parent: panel);
+        return buttons;
+    }
+
     static Game5_buttons Door()
     {
         Host.Level("g5", 3);
-        var game = new GameObject("game5");
-        Game5_buttons buttons = game.AddComponent<Game5_buttons>();
-        game.AddComponent<Common_button>().buttons = buttons;
-        string[] names = { "gplus", "gmin", "splus", "smin", "enter", "enter1" };
-        for (int i = 0; i < names.Length; i++) Host.Box(names[i], -5 + 2 * i, -2, parent: game);
-        Host.Obj("car", null, 0, 2).AddComponent<Game5_touch>().buttons = game;
+        Game5_buttons buttons = Panel("gplus", "gmin", "splus", "smin", "enter", "enter1");
+        Host.Obj("car", null, 0, 2).AddComponent<Game5_touch>().buttons = buttons.gameObject;
         Host.Clips("game5_car1", "game5_car2", "game5_car3");
         Host.Frames(0.1f);
         return buttons;
     }
 
-    static void Press(string name, int times = 1)
+    internal static void Press(string name, int times = 1)
     {
-        for (int i = 0; i < times; i++) Host.Press(GameObject.Find("game5/" + name));
+        for (int i = 0; i < times; i++) Host.Press(GameObject.Find("buttons/" + name));
     }
 
     [Fact]
@@ -120,9 +144,11 @@ public class Game5Tests
     [InlineData("enter", false)]
     public void Enter1ReadsTheHalvedDigitsAndEnterTheRawIndices(string enter, bool wins)
     {
-        Door();
+        Game5_buttons buttons = Door();
         Press("splus", 16);
         Press("gplus", 14);
+        Assert.Same(buttons.SpriteR[7].sprite, buttons.Mem[0].sprite);
+        Assert.Same(buttons.SpriteR[8].sprite, buttons.Mem[1].sprite);
         Press(enter);
         Host.Frames(0.5f);
         Assert.Equal(wins, Host.WinScreen == Vector3.zero);
@@ -138,8 +164,8 @@ public class Game5Tests
         Assert.Equal(0, buttons.Sindex);
         Assert.Equal(18, buttons.Gindex);
         Assert.Equal(9, buttons.RealGindex);
-        Host.Tap(GameObject.Find("game5/gmin").transform.position);
-        Host.Tap(GameObject.Find("game5/gmin").transform.position);
+        Host.Tap(GameObject.Find("buttons/gmin").transform.position);
+        Host.Tap(GameObject.Find("buttons/gmin").transform.position);
         Assert.Equal(17, buttons.Gindex);
     }
 
