@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using System.Linq;
 
 /// <summary>
 /// Keeps the listeners of each event id and delivers events to them, highest EventPriority() first, until
@@ -36,13 +37,9 @@ public class EventNode : MonoBehaviour {
 		list.RemoveAll(IsDestroyed);
 		// Ordered on a copy: equal priorities keep the order they attached in, and listeners attached
 		// while this event is delivered wait for the next one.
-		List<IEventListener> ordered = OrderByPriority(list);
+		List<IEventListener> ordered = list.OrderByDescending(listener => listener.EventPriority()).ToList();
 		foreach (IEventListener listener in ordered)
 		{
-			if (IsDestroyed(listener))
-			{
-				continue;
-			}
 			if (listener.HandleEvent(id, param1, param2))
 			{
 				break;
@@ -53,21 +50,6 @@ public class EventNode : MonoBehaviour {
 	public void SendEvent(EventDef.ButtonEvent id, object param1 = null, object param2 = null)
 	{
 		SendEvent((int)id, param1, param2);
-	}
-
-	private static List<IEventListener> OrderByPriority(List<IEventListener> list)
-	{
-		List<IEventListener> ordered = new List<IEventListener>();
-		foreach (IEventListener listener in list)
-		{
-			int i = 0;
-			while (i < ordered.Count && ordered[i].EventPriority() >= listener.EventPriority())
-			{
-				i++;
-			}
-			ordered.Insert(i, listener);
-		}
-		return ordered;
 	}
 
 	private static bool IsDestroyed(IEventListener listener)

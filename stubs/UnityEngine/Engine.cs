@@ -81,7 +81,7 @@ namespace UnityEngine
                 foreach (Behaviour b in pending)
                     if (!b.started && Runs(b)) { b.started = true; b.Send("Start"); }
             }
-            foreach (Behaviour b in Behaviours().ToList())
+            foreach (Behaviour b in Behaviours())
                 if (b.started && Runs(b)) b.Send("Update");
             DG.Tweening.TweenRunner.Advance(Time.deltaTime);
             Physics.Step(Time.deltaTime);
@@ -117,7 +117,6 @@ namespace UnityEngine
             }
             if (pendingLevel != null)
             {
-                loadedLevel = pendingLevel;
                 pendingLevel = null;
                 foreach (GameObject g in objects.ToList())
                     if (!g.destroyed && g.transform.parent == null && !g.keepOnLoad) DestroyNow(g);
