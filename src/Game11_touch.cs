@@ -57,7 +57,7 @@ public class Game11_touch : MonoBehaviour
 
 	private void On_Swipe(Gesture gesture)
 	{
-		// Uses the swipe's start position, not the current one.
+		// The start position gives only the depth; the point is where the finger is now.
 		Vector3 vec3= gesture.GetTouchToWorldPoint(gesture.startPosition);
 		transform.position = vec3;
 		

@@ -76,7 +76,7 @@ public class Game14_touch : MonoBehaviour
     //拖动结束事件
     void On_DragEnd(Gesture gesture)
     {
-        // Any drag anywhere on screen ends here, since the handler does not check pickedObject.
+        if (gesture.pickedObject != this.gameObject) return;
         AudioMgr.Instance.PlayClip("drag_end");
     }
 }

@@ -13,7 +13,7 @@ public class Game17_Car : MonoBehaviour,IEventListener
 	{
 	    UIPause = true;
 		// Velocity is reapplied every frame from nowVelocity, so collisions and drag cannot change
-		// its speed for long.
+		// its speed for long; what stops the car zeroes nowVelocity.
 		gameObject.GetComponent<Rigidbody>().velocity = new Vector3(0.3f,0,0);
 	    nowVelocity = new Vector3(0.3f, 0, 0);
         EventManager._instance.AttachEventListener(33, this);

@@ -28,6 +28,7 @@ public class Game17_Def2 : MonoBehaviour
             AudioMgr.Instance.PlayClip("game25_car");
            
             coll.gameObject.GetComponent<Rigidbody>().velocity = Vector3.zero;
+            coll.gameObject.GetComponent<Game17_Car>().nowVelocity = Vector3.zero;
             transform.eulerAngles = Vector3.zero;
             GetComponent<SpriteRenderer>().sprite = wooddes.GetComponent<SpriteRenderer>().sprite;
             // Uses localPosition.x as a world-space target; with no parent it only acts as a one

@@ -42,7 +42,7 @@ public class Game17_use : MonoBehaviour {
 	} 
 	// Use this for initialization
 	void Start () {
-		// Captured as a world position, though a failed drop restores it as a local position.
+		// Captured as a world position, which a failed drop restores.
 		startPosition=transform.position;
 	}
 	void On_DragStart( Gesture gesture)
@@ -82,6 +82,7 @@ public class Game17_use : MonoBehaviour {
 	//结束时调用,进行判断，在范围内则销毁，否则放回原位
 	void On_DragEnd( Gesture gesture)
 	{
+		if (gesture.pickedObject != this.gameObject) return;
 		if (gesture.pickedObject.name=="game17use1")
 		{
 			if(isDestoryCW)
@@ -93,7 +94,7 @@ public class Game17_use : MonoBehaviour {
 			}
 			else
 			{
-				this.transform.localPosition=startPosition;
+				this.transform.position=startPosition;
 			}
 		}
 		if (gesture.pickedObject.name=="game17use2")
@@ -112,7 +113,7 @@ public class Game17_use : MonoBehaviour {
 			}
 			else
 			{
-				this.transform.localPosition=startPosition;
+				this.transform.position=startPosition;
 			}
 		}
 		

@@ -29,6 +29,7 @@ public class Game17_winTrigger : MonoBehaviour {
 		if(isWin1&&isWin2&&isWin3)
 		{
 			car.GetComponent<Rigidbody>().velocity=Vector3.zero;
+			car.GetComponent<Game17_Car>().nowVelocity=Vector3.zero;
 			// Event 11 is the level-complete event, sent once per qualifying call.
 			EventManager._instance.SendEvent(11);//通关
 		}

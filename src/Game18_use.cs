@@ -74,8 +74,7 @@ public class Game18_use : MonoBehaviour {
 	//结束时调用,进行判断，是否销毁
 	void On_DragEnd( Gesture gesture)
 	{
-		// Runs on any drag end, not only this object's, so a drag elsewhere while inside the box
-		// also places it.
+		if (gesture.pickedObject != this.gameObject) return;
 		if(isDestoryCW)
 		{
 			AudioMgr.Instance.PlayClip("game18_lock");

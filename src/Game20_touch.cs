@@ -55,11 +55,7 @@ public class Game20_touch : MonoBehaviour {
 					DataMgr.Instance.SaveData();
 					EventManager._instance.SendEvent(13);//OnFailed
 				}
-					
-					
-				// After the increment above, levelnum differs from nowlevel, so a first-time tap
-				// sends 13 twice.
-				if(DataMgr.Instance.LevelMem.levelnum!=DataMgr.Instance.LevelMem.nowlevel)
+				else if(DataMgr.Instance.LevelMem.levelnum!=DataMgr.Instance.LevelMem.nowlevel)
 				{
 					EventManager._instance.SendEvent(13);//OnFailed
 					return;

@@ -79,7 +79,7 @@ public class Game26_Player : MonoBehaviour
     }
     public void Path222()
     {
-        Player4.SetActive(false);
+        Player1.SetActive(false);
         Player3.transform.position = Player1.transform.position;
         Player3.SetActive(true);
         Player3.AddComponent<Rigidbody>();

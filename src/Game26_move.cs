@@ -121,12 +121,12 @@ public class Game26_move : MonoBehaviour
                 isMove = true;
                 // Each press moves at speed 1 for timer seconds, so 0.5 seconds gives a step of
                 // about 0.5 units.
-                GetComponent<Rigidbody>().velocity = new Vector3(-1,0,0);
+                GetComponent<Rigidbody>().velocity = new Vector3(-1,GetComponent<Rigidbody>().velocity.y,0);
             }
             else if(rightbuff)
             {
                 isMove = true;
-                GetComponent<Rigidbody>().velocity = new Vector3(1,0,0);  
+                GetComponent<Rigidbody>().velocity = new Vector3(1,GetComponent<Rigidbody>().velocity.y,0);  
             }
         }
         else if(transform.position.x < pos[0].position.x)
@@ -140,15 +140,14 @@ public class Game26_move : MonoBehaviour
         if(isMove)
         {
             time+=Time.deltaTime;
-            // Both axes write the whole velocity, so a Y move in the same frame overwrites an X
-            // move.
+            // Each axis writes only its own part of the velocity, so X and Y steps can overlap.
             if(time >= timer)
             {
                 isMove = false;
                 leftbuff = false;
                 rightbuff = false;
                 time = 0f;
-                GetComponent<Rigidbody>().velocity = Vector3.zero;
+                GetComponent<Rigidbody>().velocity = new Vector3(0,GetComponent<Rigidbody>().velocity.y,0);
             }
         }
     }
@@ -159,12 +158,12 @@ public class Game26_move : MonoBehaviour
             if(downbuff)
             {
                 isMove1 = true; 
-                GetComponent<Rigidbody>().velocity = new Vector3(0,-1,0);  
+                GetComponent<Rigidbody>().velocity = new Vector3(GetComponent<Rigidbody>().velocity.x,-1,0);  
             }
             else if(upbuff)
             {
                 isMove1 = true;               
-                GetComponent<Rigidbody>().velocity = new Vector3(0,1,0);        
+                GetComponent<Rigidbody>().velocity = new Vector3(GetComponent<Rigidbody>().velocity.x,1,0);        
             }
         }
         else if(transform.position.y < pos[2].position.y)
@@ -195,7 +194,7 @@ public class Game26_move : MonoBehaviour
                 upbuff = false;
                 downbuff = false;                
                 time1 = 0f;
-                GetComponent<Rigidbody>().velocity = Vector3.zero;
+                GetComponent<Rigidbody>().velocity = new Vector3(GetComponent<Rigidbody>().velocity.x,0,0);
             }
         }
     }

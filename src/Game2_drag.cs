@@ -61,9 +61,8 @@ public class Game2_drag : MonoBehaviour
     }
     void On_DragEnd(Gesture gesture)
     {
+        if (gesture.pickedObject != this.gameObject) return;
         AudioMgr.Instance.PlayClip("drag_end");
-        // Runs for every drag end, including drags of other objects, and restores scale to 1 on
-        // whatever was picked.
         gesture.pickedObject.gameObject.transform.localScale = new Vector3(m_Scale.x, m_Scale.y, m_Scale.z);
     }
 }

@@ -14,8 +14,8 @@ public class Game3_Pos : MonoBehaviour
     }
     public void SetPosition(Vector3 pos)
     {
-        // The z value is taken from the local scale, not from pos or the current position.
-        this.transform.localPosition = new Vector3(pos.x, pos.y, this.transform.localScale.z);
+        // The z value is kept from the current position, not taken from pos.
+        this.transform.localPosition = new Vector3(pos.x, pos.y, this.transform.localPosition.z);
     }
     public void hit()
     {

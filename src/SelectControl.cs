@@ -288,7 +288,7 @@ public class SelectControl : MonoBehaviour, IEventListener {
 			{
 				openList[i].SetActive(true);
 				openList[i].AddComponent<BoxCollider>();
-				openList[i].GetComponent<BoxCollider>().size = closeList[LevelNum-1].GetComponent<UISprite>().localSize;
+				openList[i].GetComponent<BoxCollider>().size = openList[i].GetComponent<UISprite>().localSize;
 				closeList[i].SetActive(false);
 			}
 		}

@@ -32,11 +32,11 @@ public class game10_Init : MonoBehaviour,IEventListener {
         {
             Init();
         }
-        // Velocity is set every frame: 2 while running and zero while paused. Both depend only on
-        // the pause flag, not on reaching the finish.
+        // Velocity is set every frame: nowVelocity (2, zero once past the finish) while running and
+        // zero while paused.
         if (UIPause)
         {
-            gameObject.GetComponent<Rigidbody2D>().velocity = new Vector2(2, 0);
+            gameObject.GetComponent<Rigidbody2D>().velocity = nowVelocity;
         }
         else
         {

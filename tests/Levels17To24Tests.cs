@@ -162,8 +162,7 @@ public class Game17Tests
         return cliff;
     }
 
-    /// <summary>Game17_Car sets its speed again each frame, so the car rolls on after the win, over the cliff;
-    /// the defeat that sends is ignored after a win.</summary>
+    /// <summary>The win stops the car short of the cliff.</summary>
     [Fact]
     public void FuelBatteryLightAndAntennaWin()
     {
@@ -177,7 +176,7 @@ public class Game17Tests
         Host.Frames(0.6f);
         Assert.Equal(Vector3.zero, Host.WinScreen);
         Host.Frames(12f);
-        Assert.NotEqual(Vector3.zero, Host.DefeatScreen);
+        Assert.True(car.activeSelf);
     }
 
     /// <summary>A drop outside its box puts the item back; tapping use3 hides the tap router with it, so
@@ -200,7 +199,7 @@ public class Game17Tests
     }
 
     /// <summary>The wood stops the car, breaks, and drops it a second later; the third danger reacts to the
-    /// battery fitted on the car, not to the car.</summary>
+    /// battery fitted on the car, not to the car, and stops it.</summary>
     [Theory]
     [InlineData(false)]
     [InlineData(true)]
@@ -217,12 +216,14 @@ public class Game17Tests
         def3.car = car;
         if (battery) Host.Drag(this.battery, new Vector3(0, -3, 0));
         Host.Frames(battery ? 1f : 4f);
-        if (battery) { Host.Frames(0.6f); Assert.Equal(Vector3.zero, Host.DefeatScreen); return; }
+        float x = car.transform.position.x;
+        if (battery) { Host.Frames(0.6f); Assert.Equal(Vector3.zero, Host.DefeatScreen); Assert.Equal(x, car.transform.position.x); return; }
         Assert.Equal("wooddes", wood.GetComponent<SpriteRenderer>().sprite.name);
         Assert.True(car.activeSelf);
         Assert.NotEqual(Vector3.zero, Host.DefeatScreen);
         Host.Frames(1.6f);
         Assert.False(car.activeSelf);
+        Assert.Equal(x, car.transform.position.x);
         Assert.Equal(Vector3.zero, Host.DefeatScreen);
     }
 }
@@ -489,7 +490,7 @@ public class Game3Tests
         Host.Frames(0.3f);
         Assert.False(hand.activeSelf);
         Host.Tap(new Vector3(2, -1, 0));
-        Assert.Equal(new Vector3(2, -1, 1), hand.transform.parent.localPosition);
+        Assert.Equal(new Vector3(2, -1, 0), hand.transform.parent.localPosition);
         Assert.True(hand.activeSelf);
         Host.Frames(0.08f);
         Assert.Equal(Vector3.zero, hand.transform.localPosition);

@@ -55,6 +55,9 @@ public class Game10Tests
         Assert.Equal(Vector3.zero, mission1.GetComponentInChildren<game10_locFont>().transform.localPosition);
         Host.Frames(0.3f);
         Assert.True(f.title.activeSelf && f.mission.activeSelf);
+        float x = init.transform.position.x;
+        Host.Frames(1f);
+        Assert.Equal(x, init.transform.position.x);
         Assert.Same(f.rendererNum[f.index].sprite, f.title.GetComponent<SpriteRenderer>().sprite);
         Assert.Equal(f.IndexNum[f.index], f.finishedNum);
         Assert.Equal(new Vector3(2000, 2000, 0), mission1.GetComponentInChildren<game10_locFont>().transform.localPosition);

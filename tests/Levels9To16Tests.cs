@@ -284,7 +284,7 @@ public class Game9Tests
 
 public class Game26Tests
 {
-    GameObject lift, door, open, player2, player3;
+    GameObject lift, door, open, player1, player2, player3;
 
     void Scene()
     {
@@ -304,8 +304,7 @@ public class Game26Tests
         p.gameObject.AddComponent<SpriteRenderer>();
         p.pics = Host.Sprites(1);
         p.Player = Host.Obj("Player");
-        p.Player1 = Host.Hidden("Player1"); p.Player2 = player2 = Host.Hidden("Player2"); p.Player3 = player3 = Host.Hidden("Player3");
-        p.Player4 = Host.Obj("Player4");
+        p.Player1 = player1 = Host.Hidden("Player1"); p.Player2 = player2 = Host.Hidden("Player2"); p.Player3 = player3 = Host.Hidden("Player3");
         p.shengluo = lift;
         p.empty = Host.Obj("empty");
         p.door = open = Host.Hidden("dooropen");
@@ -363,7 +362,7 @@ public class Game26Tests
         Play9.Press("e");
         Host.Frames(5.5f);
         Assert.Equal(Vector3.zero, Host.DefeatScreen);
-        Assert.Equal(fallen, new[] { player2, player3 }.Single(p => p.activeSelf).name);
+        Assert.Equal(fallen, new[] { player1, player2, player3 }.Single(p => p.activeSelf).name);
     }
 }
 
