@@ -55,7 +55,7 @@ public class Game20_touch : MonoBehaviour {
 					DataMgr.Instance.SaveData();
 					EventManager._instance.SendEvent(13);//OnFailed
 				}
-				else if(DataMgr.Instance.LevelMem.levelnum!=DataMgr.Instance.LevelMem.nowlevel)
+				else
 				{
 					EventManager._instance.SendEvent(13);//OnFailed
 					return;
