@@ -22,11 +22,11 @@ public class BGM : MonoBehaviour,IEventListener {
 	
 	// Update is called once per frame
 	void Update () {
-		// A buff of 1 plays at 0.3 volume and 2 stops. Any other value changes nothing and is
+		// Open plays at 0.3 volume and Close stops. Any other value changes nothing and is
 		// checked again next frame. Once isOver is set, the setting is ignored.
 		if(buff!=DataMgr.Instance.SoundMem.buff&&!isOver)
 		{
-			if(DataMgr.Instance.SoundMem.buff == 1)
+			if(DataMgr.Instance.SoundMem.buff == (int)SoundState.Open)
 			{
 				buff = DataMgr.Instance.SoundMem.buff;
 				GetComponent<AudioSource>().volume = 0.3f;
@@ -34,7 +34,7 @@ public class BGM : MonoBehaviour,IEventListener {
 			    GetComponent<AudioSource>().Play();
 			}
 			
-			if(DataMgr.Instance.SoundMem.buff == 2)
+			if(DataMgr.Instance.SoundMem.buff == (int)SoundState.Close)
 			{
 				buff = DataMgr.Instance.SoundMem.buff;
 				GetComponent<AudioSource>().volume = 0;

@@ -3,8 +3,8 @@ using DG.Tweening;
 
 public class DoingScene : MonoBehaviour ,IEventListener {
 	void Start () {
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GameTipOutFinish,this);
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GameTipInBegin,this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameTipOutFinish,this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameTipInBegin,this);
 	}
 	
 	void Update () {
@@ -24,7 +24,7 @@ public class DoingScene : MonoBehaviour ,IEventListener {
 		case EventDef.ButtonEvent.GameTipInBegin:
 			transform.localPosition = new Vector3(0, 0, 0);
 			// DelayBegin is sent only after the panel is back at the origin.
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.DelayBegin,null,null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.DelayBegin,null,null);
 			break;
 		}
 		return false;

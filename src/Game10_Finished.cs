@@ -29,7 +29,7 @@ public class Game10_Finished : MonoBehaviour {
 		// six entries.
 		index =Random.Range(0,6);
 		finishedNum = IndexNum[index];
-		EventManager._instance.SendEvent((int)EventDef.ButtonEvent.Game10finished, null, null);
+		EventManager._instance.SendEvent(EventDef.ButtonEvent.Game10finished, null, null);
 		title.SetActive(true);
 		title.GetComponent<game10_locPos>().LocSet();
 		title.GetComponent<SpriteRenderer>().sprite = rendererNum[index].sprite;

@@ -97,12 +97,12 @@ public class Game11_Input : MonoBehaviour {
     {
 	    if(Mem == "684532")
 	    {
-		    EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameWinIn, null, null);
+		    EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null, null);
 	    }
 	    else
 	    {
 		    boom.SetActive(true);
-		    EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameDefeatIn, null, null);
+		    EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn, null, null);
 	    }
     }
 	

@@ -20,10 +20,10 @@ public class Game11_Time : MonoBehaviour,IEventListener {
 		t = 9;
 		isOver = true;
 		UIPause = true;
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GameWinIn, this);
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GameDefeatIn, this);
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.DoingStop, this);
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.DoingBegin, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameWinIn, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameDefeatIn, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingStop, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingBegin, this);
 		
 		
 		}
@@ -95,7 +95,7 @@ public class Game11_Time : MonoBehaviour,IEventListener {
 
 	public void defeat()
 	{
-		EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameDefeatIn, null, null);
+		EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn, null, null);
 	}
 	public bool HandleEvent(int id, object param1, object param2) {
 

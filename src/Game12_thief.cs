@@ -50,7 +50,7 @@ public class Game12_thief : MonoBehaviour
 			if (t <= 0)
 			{
 				TimeOver = false;
-				EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameDefeatIn, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn, null, null);
 			}
 		}
 
@@ -197,7 +197,7 @@ public class Game12_thief : MonoBehaviour
 
 		if (col.gameObject.name.Equals("win"))
 		{
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameWinIn, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null, null);
 		}
 
 		// buff1 makes the alarm call the guards only once.

@@ -29,6 +29,6 @@ public class Game13_anger : MonoBehaviour
 
 	public void defeat()
 	{
-		EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameDefeatIn, null, null);
+		EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn, null, null);
 	}
 }

@@ -37,7 +37,7 @@ public class Game13_black : MonoBehaviour
 				timeOver = true;
 				SetWrite();
 				Timer.GetComponent<Game13_Timer>().SetTimer();
-				EventManager._instance.SendEvent((int)EventDef.ButtonEvent.Game13Finish, null, null);
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.Game13Finish, null, null);
 			}
 		}
 	}

@@ -7,7 +7,7 @@ public class Game13_font1 : MonoBehaviour,IEventListener {
 	// Use this for initialization
 	void Start ()
 	{
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.Game13Finish, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.Game13Finish, this);
 	}
 	
 	// Update is called once per frame

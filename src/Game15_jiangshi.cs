@@ -21,9 +21,8 @@ public class Game15_jiangshi : MonoBehaviour, IEventListener
     // Use this for initialization
     void Start ()
     {
-        // Listens for events 33 and 32, the ids mapped to DoingBegin and DoingStop in HandleEvent.
-        EventManager._instance.AttachEventListener(33, this);
-        EventManager._instance.AttachEventListener(32, this);
+        EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingBegin, this);
+        EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingStop, this);
         // UIPause is true while running, so the name works inverted: false means paused.
         UIPause = true;
         distance = 0.25f;
@@ -78,8 +77,8 @@ public class Game15_jiangshi : MonoBehaviour, IEventListener
             Player.SetActive(false);
             Playerdie.SetActive(true);
             GetComponent<Game15_jiangshi>().enabled = false;
-            // Event 13 is sent by every losing path in these games.
-            EventManager._instance.SendEvent(13, null, null);
+            // GameDefeatIn is sent by every losing path in these games.
+            EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn, null, null);
         }
     }
 

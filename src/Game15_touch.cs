@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Counts hits on the enemy and, half a second after it dies, sends event 11.
+/// Counts hits on the enemy and, half a second after it dies, sends GameWinIn.
 /// </summary>
 public class Game15_touch : MonoBehaviour
 {
@@ -24,7 +24,7 @@ public class Game15_touch : MonoBehaviour
 	        if (t <= 0)
 	        {
 	            isDie = false;
-	            EventManager._instance.SendEvent(11, null, null);
+	            EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null, null);
 	        }
 	    }
 		

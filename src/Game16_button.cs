@@ -76,7 +76,7 @@ public class Game16_button : MonoBehaviour
 
     public void SetDefeat()
     {
-        EventManager._instance.SendEvent(13, null, null);
+        EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn, null, null);
     }
 
     

@@ -16,9 +16,9 @@ public class Game17_Car : MonoBehaviour,IEventListener
 		// its speed for long; what stops the car zeroes nowVelocity.
 		gameObject.GetComponent<Rigidbody>().velocity = new Vector3(0.3f,0,0);
 	    nowVelocity = new Vector3(0.3f, 0, 0);
-        EventManager._instance.AttachEventListener(33, this);
+        EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingBegin, this);
         //添加時間監聽 UI暫停
-        EventManager._instance.AttachEventListener(32, this);//UI暫停
+        EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingStop, this);//UI暫停
 
     }
 	

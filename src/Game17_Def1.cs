@@ -14,7 +14,7 @@ public class Game17_Def1 : MonoBehaviour {
 	}
 
     /// <summary>
-    /// Car reaching this trigger is hidden, a fall object shown and the level lost via event 13.
+    /// Car reaching this trigger is hidden, a fall object shown and the level lost via GameDefeatIn.
     /// </summary>
     void OnTriggerEnter(Collider coll)
     {
@@ -25,7 +25,7 @@ public class Game17_Def1 : MonoBehaviour {
             // Velocity is zeroed after deactivation so it is not still moving if reactivated.
             coll.gameObject.GetComponent<Rigidbody>().velocity = Vector3.zero;
             CarDrop.SetActive(true);
-            EventManager._instance.SendEvent(13, null, null);
+            EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn, null, null);
         }
     }
 }

@@ -44,7 +44,7 @@ public class Game17_Def2 : MonoBehaviour
         CarDrop.SetActive(true);
         this.gameObject.SetActive(false);
         AudioMgr.Instance.PlayClip("game25_car");
-        EventManager._instance.SendEvent(13, null, null);
+        EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn, null, null);
 
     }
 }

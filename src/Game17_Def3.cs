@@ -23,7 +23,7 @@ public class Game17_Def3 : MonoBehaviour
             AudioMgr.Instance.PlayClip("game25_car");
             car.GetComponent<Rigidbody>().velocity = Vector3.zero;
             car.GetComponent<Game17_Car>().nowVelocity = Vector3.zero;
-            EventManager._instance.SendEvent(13, null, null);
+            EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn, null, null);
         }
 
     }

@@ -30,8 +30,8 @@ public class Game17_winTrigger : MonoBehaviour {
 		{
 			car.GetComponent<Rigidbody>().velocity=Vector3.zero;
 			car.GetComponent<Game17_Car>().nowVelocity=Vector3.zero;
-			// Event 11 is the level-complete event, sent once per qualifying call.
-			EventManager._instance.SendEvent(11);//通关
+			// GameWinIn is the level-complete event, sent once per qualifying call.
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn);//通关
 		}
 	}
 }

@@ -24,8 +24,8 @@ public class Game18_Timer : MonoBehaviour, IEventListener {
 		UIPause=true;
 		com1=true;
 		timeover=false;
-		EventManager._instance.AttachEventListener(33, this);//游戏暂停事件OnGamePause
-		EventManager._instance.AttachEventListener(32, this); //游戏开始 OnGameResume
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingBegin, this);//游戏暂停事件OnGamePause
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingStop, this); //游戏开始 OnGameResume
 	}
 	
 	// Update is called once per frame
@@ -83,11 +83,11 @@ public class Game18_Timer : MonoBehaviour, IEventListener {
 	{
 		if(isWin)//抓到小偷则通关
 		{
-			EventManager._instance.SendEvent(11);//OnCompleted
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn);//OnCompleted
 		}
 		else//失败
 		{
-			EventManager._instance.SendEvent(13);//OnFailed
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn);//OnFailed
 		}
 	}
 	public void setBtn()

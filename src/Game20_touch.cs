@@ -53,11 +53,11 @@ public class Game20_touch : MonoBehaviour {
 				{
 					DataMgr.Instance.LevelMem.levelnum++;
 					DataMgr.Instance.SaveData();
-					EventManager._instance.SendEvent(13);//OnFailed
+					EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn);//OnFailed
 				}
 				else
 				{
-					EventManager._instance.SendEvent(13);//OnFailed
+					EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn);//OnFailed
 					return;
 				}
 			}

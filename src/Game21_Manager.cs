@@ -24,8 +24,8 @@ public class Game21_Manager : MonoBehaviour , IEventListener {
 
 		UIPause=true;
 		
-		EventManager._instance.AttachEventListener(33, this);//游戏暂停事件OnGamePause
-		EventManager._instance.AttachEventListener(32, this); //游戏开始 OnGameResume
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingBegin, this);//游戏暂停事件OnGamePause
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingStop, this); //游戏开始 OnGameResume
 	}
 	
 	// Update is called once per frame
@@ -99,12 +99,12 @@ public class Game21_Manager : MonoBehaviour , IEventListener {
 		//pass过关
 		if(index==8)
 		{
-			EventManager._instance.SendEvent(11);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn);
 		}
 		//fail失败
 		else
 		{
-			EventManager._instance.SendEvent(13);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn);
 		}
 		// Clearing both flags freezes the counter after the result is sent.
 		isStart=false;//start设置成false，表示停止上升
@@ -116,7 +116,7 @@ public class Game21_Manager : MonoBehaviour , IEventListener {
 	}
 	public void Fail()//死亡代码
 	{
-		EventManager._instance.SendEvent(13);
+		EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn);
 	}
 	//6.设置代码
 	public void SetPic(int i)

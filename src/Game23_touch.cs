@@ -13,12 +13,12 @@ public class Game23_touch : MonoBehaviour {
 
 	public void setshu()
 	{
-		EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameDefeatIn, null, null);
+		EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn, null, null);
 	}
 
 	public void settizi()
 	{
-		EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameDefeatIn, null, null);
+		EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn, null, null);
 	}
 
 	/// <summary>
@@ -29,7 +29,7 @@ public class Game23_touch : MonoBehaviour {
 		index++;
 		if (index == 3)
 		{
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameWinIn, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null, null);
 		}
 	}
 }

@@ -180,7 +180,7 @@ public class Game25_move : MonoBehaviour
         if(col.gameObject.name.Equals("win") && this.GetComponent<Rigidbody>().velocity == Vector3.zero && this.GetComponent<Game25_drag>().dragbuff && !isFail)
         {
             print("win");
-            EventManager._instance.SendEvent(11, null, null);
+            EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null, null);
         }
     }
     void OnCollisionEnter(Collision collision)
@@ -194,7 +194,7 @@ public class Game25_move : MonoBehaviour
             }
             isFail = true;
             print("defeat");
-            EventManager._instance.SendEvent(13, null, null);
+            EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn, null, null);
         }
     }
 }

@@ -60,7 +60,7 @@ public class Game26_Player : MonoBehaviour
     public void Path1111()
     {
         AudioMgr.Instance.PlayClip("game26_dead");
-        EventManager._instance.SendEvent(13, null, null);
+        EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn, null, null);
     }
     public void Path2()
     {
@@ -92,7 +92,7 @@ public class Game26_Player : MonoBehaviour
     public void Path2222()
     {
         print("defeat");
-        EventManager._instance.SendEvent(13, null, null);
+        EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatIn, null, null);
     }
     public void Path3()
     {
@@ -112,7 +112,7 @@ public class Game26_Player : MonoBehaviour
     public void Path333()
     {
         print("win");
-        EventManager._instance.SendEvent(11, null, null);
+        EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null, null);
     }
 
     public void SetPic(int i)

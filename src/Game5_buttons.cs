@@ -56,11 +56,11 @@ public class Game5_buttons : MonoBehaviour {
 		// Uses the raw indices, so 87 is reached only by combinations like Sindex 8 and Gindex 7,
 		// not by the halved digits.
 		if(Sindex*10+Gindex==87){
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.RightAnswer, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.RightAnswer, null, null);
 		}
 		else
 		{
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.WrongAnswer, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.WrongAnswer, null, null);
 		}
 	}
 
@@ -68,22 +68,22 @@ public class Game5_buttons : MonoBehaviour {
 		// Compares the halved digits, so Sindex 16 or 17 with Gindex 14 or 15 gives 8 and 7 and
 		// counts as right.
 		if(RealSindex*10+RealGindex==87){
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.RightAnswer, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.RightAnswer, null, null);
 		}
 		else
 		{
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.WrongAnswer, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.WrongAnswer, null, null);
 		}
 	}
 
 	public void Enter2(){
 		// Level 2 (g10) asks how many of the paraded animals there were; finishedNum is that count.
 		if(RealSindex*10+RealGindex==finished.finishedNum){
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.RightAnswer, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.RightAnswer, null, null);
 		}
 		else
 		{
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.WrongAnswer, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.WrongAnswer, null, null);
 		}
 	}
 }

@@ -51,7 +51,7 @@ public class Game6_touch : MonoBehaviour {
             tuzi.GetComponent<SpriteRenderer>().sprite = sr.sprite;
             tuzi.GetComponent<Game6_tuzi>().Stop();
             wugui.GetComponent<Game6_wugui>().Stop();
-            EventManager._instance.SendEvent((int)EventDef.ButtonEvent.WrongAnswer,null,null);
+            EventManager._instance.SendEvent(EventDef.ButtonEvent.WrongAnswer,null,null);
         }
         // The tortoise is only halted here; no answer is sent.
         if (col.gameObject.name.Equals("wugui"))

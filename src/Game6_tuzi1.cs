@@ -26,8 +26,8 @@ public class Game6_tuzi1 : MonoBehaviour,IEventListener {
 		// Same hop as the other rabbit but shorter: two rises of 0.2, so 0.4 per hop.
 		start = new Vector3(0.65f,0.65f,1);
 		end = new Vector3(selfx,selfy,1);
-        EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.DoingStop, this);
-        EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.DoingBegin, this);
+        EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingStop, this);
+        EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingBegin, this);
 	}
 	
 	// Update is called once per frame

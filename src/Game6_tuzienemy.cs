@@ -24,8 +24,8 @@ public class Game6_tuzienemy : MonoBehaviour,IEventListener {
 		selfy = transform.localScale.y;
 		start = new Vector3(0.65f,0.65f,1);
 		end = new Vector3(selfx,selfy,1);
-        EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.DoingStop, this);
-        EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.DoingBegin, this);
+        EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingStop, this);
+        EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingBegin, this);
 	}
 	
 	// Update is called once per frame

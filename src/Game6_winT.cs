@@ -24,14 +24,14 @@ public class Game6_winT : MonoBehaviour {
             print(123);
 			tuzi.GetComponent<Game6_tuzi>().Stop();
 			wugui.GetComponent<Game6_wugui>().Stop();
-            EventManager._instance.SendEvent((int)EventDef.ButtonEvent.RightAnswer,null,null);
+            EventManager._instance.SendEvent(EventDef.ButtonEvent.RightAnswer,null,null);
 		}
 		// The tortoise winning counts as wrong.
 		if(col.gameObject.name.Equals("wugui")){
             print(321);
 			tuzi.GetComponent<Game6_tuzi>().Stop();
 			wugui.GetComponent<Game6_wugui>().Stop();
-            EventManager._instance.SendEvent((int)EventDef.ButtonEvent.WrongAnswer,null,null);
+            EventManager._instance.SendEvent(EventDef.ButtonEvent.WrongAnswer,null,null);
 		}
 	}
 }

@@ -23,13 +23,13 @@ public class Game6_winT1 : MonoBehaviour {
             print(123);
 			tuzi.GetComponent<Game6_tuzi1>().Stop();
 			tuzi1.GetComponent<Game6_tuzienemy>().Stop();
-            EventManager._instance.SendEvent((int)EventDef.ButtonEvent.RightAnswer,null,null);
+            EventManager._instance.SendEvent(EventDef.ButtonEvent.RightAnswer,null,null);
 		}
 		if(col.gameObject.name.Equals("tuzi1")){
             print(321);
 			tuzi.GetComponent<Game6_tuzi1>().Stop();
 			tuzi1.GetComponent<Game6_tuzienemy>().Stop();
-            EventManager._instance.SendEvent((int)EventDef.ButtonEvent.WrongAnswer, null, null);
+            EventManager._instance.SendEvent(EventDef.ButtonEvent.WrongAnswer, null, null);
 		}
 	}
 }

@@ -11,8 +11,8 @@ public class Game6_wugui : MonoBehaviour,IEventListener {
 	
         isStop = false;
         UIPause = true;
-        EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.DoingStop, this);
-        EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.DoingBegin, this);
+        EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingStop, this);
+        EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingBegin, this);
 	}
 	
 	// Update is called once per frame

@@ -26,11 +26,11 @@ public class Game8_touch : MonoBehaviour {
 			// Compares the shown text as a string, so only exactly 70 is right; leading zeros or
 			// spaces count as wrong.
 			if(GLable.GetComponent<UILabel>().text=="70"){
-                EventManager._instance.SendEvent((int)EventDef.ButtonEvent.RightAnswer, null, null);
+                EventManager._instance.SendEvent(EventDef.ButtonEvent.RightAnswer, null, null);
 			}
 			else
 			{
-                EventManager._instance.SendEvent((int)EventDef.ButtonEvent.WrongAnswer, null, null);
+                EventManager._instance.SendEvent(EventDef.ButtonEvent.WrongAnswer, null, null);
 			}
 		}
 	}

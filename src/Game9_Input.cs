@@ -40,6 +40,6 @@ public class Game9_Input : MonoBehaviour {
 	public void InputEnter()
 	{
 		// Always reports a wrong answer, whatever was entered.
-		EventManager._instance.SendEvent((int)EventDef.ButtonEvent.WrongAnswer, null, null);
+		EventManager._instance.SendEvent(EventDef.ButtonEvent.WrongAnswer, null, null);
 	}
 }

@@ -3,8 +3,8 @@ using DG.Tweening;
 
 public class GameControl : MonoBehaviour,IEventListener {
 	void Start(){
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GameSceneIn,this);
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GameSceneOut,this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameSceneIn,this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameSceneOut,this);
 	}
 	void Update () {
 	

@@ -7,9 +7,9 @@ public class GameDefeat : MonoBehaviour,IEventListener {
 	void Start () {
 		isControl=true;
 		OnlyLock=false;
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GameDefeatIn,this);
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GameWinIn,this);
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GameDefeatOut,this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameDefeatIn,this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameWinIn,this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameDefeatOut,this);
 	}
 	
 	void Update () {
@@ -23,9 +23,9 @@ public class GameDefeat : MonoBehaviour,IEventListener {
 			if(OnlyLock){
 				return false;
 			}
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GamePauseLock,null,null);
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameTipOutFinish,null,null);
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameArrowLock,null,null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GamePauseLock,null,null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipOutFinish,null,null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameArrowLock,null,null);
 			// isControl makes the delayed defeat run once; repeated defeat events only resend the
 			// lock events.
 			if(isControl){
@@ -55,7 +55,7 @@ public class GameDefeat : MonoBehaviour,IEventListener {
 	/// </summary>
 	public void DelayTime(){
 		AudioMgr.Instance.PlayClip("game_defeat");
-		EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameSoundLock,null,null);
+		EventManager._instance.SendEvent(EventDef.ButtonEvent.GameSoundLock,null,null);
 		gameObject.transform.localPosition=new Vector3(0,0,0);
 	}
 }

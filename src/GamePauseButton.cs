@@ -23,8 +23,8 @@ public class GamePauseButton : MonoBehaviour, IEventListener {
 		mask = maskObject.GetComponent<Common_mask>();
 		mask.btn = this.GetComponent<GamePauseButton>();
 		isControl = true;
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GamePauseTrue, this);
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GamePauseFalse, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GamePauseTrue, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GamePauseFalse, this);
 
 		// Start in the playing state, so the first click pauses.
 		buff = 1;
@@ -47,10 +47,10 @@ public class GamePauseButton : MonoBehaviour, IEventListener {
 		// Only pauses from the playing state, so repeated clicks while paused send no events.
 		if (buff == 1) {
 			AudioMgr.Instance.PlayClip("button_sound");
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameStop, null, null);
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameButtonUnitOut, null, null);
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameTipControlTrue, null, null);
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameTipUnitOut, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameStop, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameButtonUnitOut, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipControlTrue, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipUnitOut, null, null);
 			buff = 2;
 		}
 	}
@@ -64,9 +64,9 @@ public class GamePauseButton : MonoBehaviour, IEventListener {
 		// Only resumes from the paused state; this is the mirror of the click handler and restores
 		// buff to 1.
 		if (buff == 2) {
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameGo, null, null);
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameButtonUnitOut, null, null);
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameTipUnitIn, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameGo, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameButtonUnitOut, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipUnitIn, null, null);
 			buff = 1;
 		}
 	}

@@ -11,8 +11,8 @@ public class GameTipButton : MonoBehaviour, IEventListener {
 		isControl = true;
 		// GameTipUnitOut and GameTipUnitIn are the ids of GameTipControlFalse and GameTipControlTrue,
 		// the cases HandleEvent acts on.
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GameTipUnitOut, this);
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GameTipUnitIn, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameTipUnitOut, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameTipUnitIn, this);
 		UIEventListener.Get(this.gameObject).onClick = Event1;
 	}
 	
@@ -24,7 +24,7 @@ public class GameTipButton : MonoBehaviour, IEventListener {
 		if (isControl)
 		{
 			AudioMgr.Instance.PlayClip("button_tipon");
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameTip, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTip, null, null);
 		}
 	}
 	
@@ -35,11 +35,11 @@ public class GameTipButton : MonoBehaviour, IEventListener {
 			// two stay in step.
 			case (int)EventDef.ButtonEvent.GameTipControlTrue:
 		    	isControl = true;
-				EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameTipTipTrue, null, null); 
+				EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipTipTrue, null, null); 
 		            return false;
 		        case (int)EventDef.ButtonEvent.GameTipControlFalse:
 	            	isControl = false;
-		            	EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameTipTipFalse, null, null); 
+		            	EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipTipFalse, null, null); 
 		            return false;
 		        default:
 		            return false;

@@ -19,8 +19,8 @@ public class GameToSelButton : MonoBehaviour {
 		// The events below are sent right after the load call, so they reach listeners that are
 		// still attached, resuming play and hiding the defeat screen.
 		Application.LoadLevel("SelectScene");
-		EventManager._instance.SendEvent((int)EventDef.ButtonEvent.SelectScene, null, null); 
-		EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameGo, null, null); 
-		EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameDefeatOut, null, null); 
+		EventManager._instance.SendEvent(EventDef.ButtonEvent.SelectScene, null, null); 
+		EventManager._instance.SendEvent(EventDef.ButtonEvent.GameGo, null, null); 
+		EventManager._instance.SendEvent(EventDef.ButtonEvent.GameDefeatOut, null, null); 
 	}
 }

@@ -15,9 +15,9 @@ public class GameWin : MonoBehaviour, IEventListener {
 	void Start () {
 		isControl = true;	
 		OnlyLock = false;
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GameWinIn, this);
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GameDefeatIn, this);
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.GameWinOut, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameWinIn, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameDefeatIn, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.GameWinOut, this);
 		
 	}
 	
@@ -43,9 +43,9 @@ public class GameWin : MonoBehaviour, IEventListener {
 				}else
 				{
 				    // Blocks pausing and the hint button so nothing can interrupt the win screen.
-				    EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GamePauseFalse, null, null); 
-				    EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameTipControlFalse, null, null); 
-				    EventManager._instance.SendEvent((int)EventDef.ButtonEvent.GameTipUnitOut, null, null); 
+				    EventManager._instance.SendEvent(EventDef.ButtonEvent.GamePauseFalse, null, null); 
+				    EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipControlFalse, null, null); 
+				    EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipUnitOut, null, null); 
 				}
 				// isControl makes the win sequence run once even if GameWinIn arrives again.
 				if (isControl) {
@@ -66,7 +66,7 @@ public class GameWin : MonoBehaviour, IEventListener {
 	public void DelayTime()
 	{
 		AudioMgr.Instance.PlayClip("game_win");
-		EventManager._instance.SendEvent((int)EventDef.ButtonEvent.StarCount, null, null);	
+		EventManager._instance.SendEvent(EventDef.ButtonEvent.StarCount, null, null);	
 		// Unlocks the next level only when the player won their furthest unlocked level; replaying
 		// an earlier level such as 3 while levelnum is 7 leaves it at 7.
 		if(DataMgr.Instance.LevelMem.levelnum == DataMgr.Instance.LevelMem.nowlevel)

@@ -27,7 +27,7 @@ public class LanguageSelect : MonoBehaviour {
 			// id.
 			Language.spriteName ="FT";
 			Language.MakePixelPerfect();
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.LanguageFinished, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.LanguageFinished, null, null);
 			LP.Close();
 		}
 		// Names other than L0 to L4 change nothing and leave the panel open.
@@ -37,7 +37,7 @@ public class LanguageSelect : MonoBehaviour {
 			DataMgr.Instance.SaveData();
 			Language.spriteName ="JT";
 			Language.MakePixelPerfect();
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.LanguageFinished, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.LanguageFinished, null, null);
 			LP.Close();
 		}
 		if(click.name.Equals("L2"))
@@ -46,7 +46,7 @@ public class LanguageSelect : MonoBehaviour {
 			DataMgr.Instance.SaveData();
 			Language.spriteName ="EN";
 			Language.MakePixelPerfect();
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.LanguageFinished, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.LanguageFinished, null, null);
 			LP.Close();
 		}
 		if(click.name.Equals("L3"))
@@ -55,7 +55,7 @@ public class LanguageSelect : MonoBehaviour {
 			DataMgr.Instance.SaveData();
 			Language.spriteName ="KR";
 			Language.MakePixelPerfect();
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.LanguageFinished, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.LanguageFinished, null, null);
 			LP.Close();
 		}
 		if(click.name.Equals("L4"))
@@ -64,7 +64,7 @@ public class LanguageSelect : MonoBehaviour {
 			DataMgr.Instance.SaveData();
 			Language.spriteName ="JP";
 			Language.MakePixelPerfect();
-			EventManager._instance.SendEvent((int)EventDef.ButtonEvent.LanguageFinished, null, null);
+			EventManager._instance.SendEvent(EventDef.ButtonEvent.LanguageFinished, null, null);
 			
 			LP.Close();
 		}

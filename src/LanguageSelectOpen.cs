@@ -8,7 +8,7 @@ public class LanguageSelectOpen : MonoBehaviour,IEventListener  {
 	public LanguagePanel LP;
 	// Use this for initialization
 	void Start () {
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.LanguageFinished, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.LanguageFinished, this);
 		UIEventListener.Get(this.gameObject).onClick = BackButton;
 	}
 	

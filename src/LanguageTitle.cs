@@ -7,7 +7,7 @@ public class LanguageTitle : MonoBehaviour,IEventListener  {
 	
 	// Use this for initialization
 	void Start () {
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.LanguageFinished, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.LanguageFinished, this);
 	}
 	
 	public bool HandleEvent(int id, object param1, object param2)

@@ -21,8 +21,8 @@ public class SelectControl : MonoBehaviour, IEventListener {
 
 	// Use this for initialization
 	void Start () {
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.SelectOut,this);
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.SelectIn,this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.SelectOut,this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.SelectIn,this);
 		
 		//抓取所有頁面，並存到容器
 		LevelNum = DataMgr.Instance.LevelMem.levelnum;

@@ -69,10 +69,10 @@ public class Tip1btn7 : MonoBehaviour {
             if (DataMgr.Instance.TipMem.game7tip1 == 0)
             {
                 // The balance is checked before charging, so it never goes negative here. With 0
-                // points, event 27 is raised and nothing changes.
+                // points, ShopIn is sent and nothing changes.
                 if (DataMgr.Instance.TipMem.tipnum < 1)
                 {
-                    EventManager._instance.SendEvent(27);         //duanzhan
+                    EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn);         //duanzhan
                     return;
                 }
 
@@ -100,7 +100,7 @@ public class Tip1btn7 : MonoBehaviour {
             {
                 if (DataMgr.Instance.TipMem.tipnum < 2)
                 {
-                    EventManager._instance.SendEvent(27);         //duanzhan
+                    EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn);         //duanzhan
                     return;
                 }
 
@@ -128,7 +128,7 @@ public class Tip1btn7 : MonoBehaviour {
             {
                 if (DataMgr.Instance.TipMem.tipnum < 3)
                 {
-                    EventManager._instance.SendEvent(27);         //duanzhan
+                    EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn);         //duanzhan
                     return;
                 }
 
@@ -137,15 +137,15 @@ public class Tip1btn7 : MonoBehaviour {
                 DataMgr.Instance.TipMem.tipnum -= 3;
                 DataMgr.Instance.SaveData();
 
-                EventManager._instance.SendEvent(21, null);         //xiayiguan
-                EventManager._instance.SendEvent(11, null);         //guanbilevel
+                EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipOutFinish, null);         //xiayiguan
+                EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null);         //guanbilevel
             }
             if (DataMgr.Instance.LevelMem.levelnum != DataMgr.Instance.LevelMem.nowlevel)
             {
                 AudioMgr.Instance.PlayClip("button_tipbuy");
 
-                EventManager._instance.SendEvent(21, null);         //xiayiguan
-                EventManager._instance.SendEvent(11, null);         //guanbilevel
+                EventManager._instance.SendEvent(EventDef.ButtonEvent.GameTipOutFinish, null);         //xiayiguan
+                EventManager._instance.SendEvent(EventDef.ButtonEvent.GameWinIn, null);         //guanbilevel
             }
         }
     }

@@ -10,8 +10,8 @@ public class game10_Init : MonoBehaviour,IEventListener {
 	// Use this for initialization
     void Start()
     {
-        EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.DoingStop, this);
-        EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.DoingBegin, this);
+        EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingStop, this);
+        EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingBegin, this);
         isStop = true;
         UIPause = true;
         // Starts at x = -4 moving right at 2 units a second; the finish at x 24.22 is about 14 s

@@ -4,7 +4,7 @@ public class game10_locFont : MonoBehaviour,IEventListener {
 
 	// Use this for initialization
 	void Start () {
-        EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.Game10Finish, this);
+        EventManager._instance.AttachEventListener(EventDef.ButtonEvent.Game10Finish, this);
 	}
 	
 	// Update is called once per frame

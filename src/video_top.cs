@@ -10,9 +10,9 @@ public class video_top : MonoBehaviour,IEventListener {
 	void Start () {
 		isControl = true;
 		// StopVideo is subscribed here but falls to the default case, so it changes nothing.
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.SetVideo, this);
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.VideoEnd, this);
-		EventManager._instance.AttachEventListener((int)EventDef.ButtonEvent.StopVideo, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.SetVideo, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.VideoEnd, this);
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.StopVideo, this);
 			
 	}
 	

@@ -337,10 +337,10 @@ public class Game21Tests
         Assert.Equal(2, lift.index);
         Host.Frames(0.3f);
         Assert.Equal(3, lift.index);
-        EventManager._instance.SendEvent((int)EventDef.ButtonEvent.DoingStop);
+        EventManager._instance.SendEvent(EventDef.ButtonEvent.DoingStop);
         Host.Frames(2f);
         Assert.Equal(3, lift.index);
-        EventManager._instance.SendEvent((int)EventDef.ButtonEvent.DoingBegin);
+        EventManager._instance.SendEvent(EventDef.ButtonEvent.DoingBegin);
         Host.Frames(2.4f);
         Assert.Equal(7, lift.index);
         Host.Frames(2f);
