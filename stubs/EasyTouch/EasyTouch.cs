@@ -53,9 +53,9 @@ public static class EasyTouch
 
     /// <summary>Host call: raises one gesture on the picked object (null for none). The swipe direction is
     /// worked out from the start and current screen positions.</summary>
-    public static void Raise(GestureType type, GameObject picked, Vector2 start, Vector2 position, int finger = 0)
+    public static void Raise(GestureType type, GameObject picked, Vector2 start, Vector2 position)
     {
-        var g = new Gesture { fingerIndex = finger, startPosition = start, position = position, pickedObject = picked };
+        var g = new Gesture { startPosition = start, position = position, pickedObject = picked };
         float dx = position.x - start.x, dy = position.y - start.y;
         if (dx != 0 || dy != 0)
             g.swipe = System.Math.Abs(dx) >= System.Math.Abs(dy) ? (dx < 0 ? SwipeDirection.Left : SwipeDirection.Right) : (dy < 0 ? SwipeDirection.Down : SwipeDirection.Up);

@@ -15,7 +15,7 @@ namespace UnityEngine
         public Ray ScreenPointToRay(Vector3 position)
         {
             Vector3 world = ScreenToWorldPoint(position);
-            return new Ray(new Vector3(world.x, world.y, -1000), new Vector3(0, 0, 1));
+            return new Ray(new Vector3(world.x, world.y, -1000));
         }
 
         /// <summary>z is kept as given, as the distance from the camera.</summary>
