@@ -217,8 +217,9 @@ public static class Scenes
         background.AddComponent<SpriteRenderer>();
         Child("g1mission", background).AddComponent<SpriteRenderer>();
         new GameObject(levelId).tag = "LevelId";
-        new GameObject("BGM").AddComponent<AudioSource>().clip = new AudioClip("bgm");
-        GameObject.Find("BGM").AddComponent<BGM>();
+        GameObject bgm = new GameObject("BGM");
+        bgm.AddComponent<AudioSource>().clip = new AudioClip("bgm");
+        bgm.AddComponent<BGM>();
     }
 
     /// <summary>g23: the yard's tree, door and ladder, whose taps Common_Game routes to Game23_touch.</summary>

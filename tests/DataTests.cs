@@ -14,7 +14,7 @@ public class DataTests
         Assert.True(File.Exists(Path.Combine(dir, "level.cfg")));
         Assert.True(File.Exists(Path.Combine(dir, "tip.cfg")));
         Assert.Equal((int)SoundState.Open, DataMgr.Instance.SoundMem.buff);
-        Assert.Equal(1, DataMgr.Instance.SoundMem.LocalizationId);
+        Assert.Equal((int)LocalizationState.Chinese, DataMgr.Instance.SoundMem.LocalizationId);
         Assert.Equal(1, DataMgr.Instance.LevelMem.levelnum);
         Assert.Equal("g23", DataMgr.Instance.LevelMem.level1);
         Assert.Equal("g3", DataMgr.Instance.LevelMem.level24);

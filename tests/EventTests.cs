@@ -33,7 +33,7 @@ public class EventTests
         Attach(manager, "high", 2, false, log);
         Attach(manager, "middle", 1, true, log);
 
-        manager.SendEvent(11);
+        manager.SendEvent(EventDef.ButtonEvent.GameWinIn);
 
         Assert.Equal(new[] { "high:11", "middle:11" }, log);
     }

@@ -35,7 +35,7 @@ static class Host
 
     /// <summary>A level's scene as the game opens it: the object that lives across scenes (the configs loaded),
     /// nowlevel saved, and the shared in-game UI with the object tagged LevelId, started by one frame.</summary>
-    public static void Level(string levelId, int nowlevel = 0, int language = 1)
+    public static void Level(string levelId, int nowlevel = 0, int language = (int)LocalizationState.Chinese)
     {
         Fresh();
         Scenes.RegisterAssets();

@@ -203,7 +203,7 @@ public class Game17Tests
     [Theory]
     [InlineData(false)]
     [InlineData(true)]
-    public void TheWoodBreaksUnderTheCarAndTheThirdDangerFiresOnTheFittedBattery(bool battery)
+    public void TheWoodBreaksUnderTheCarAndTheThirdDangerFiresOnTheFittedBattery(bool batteryFitted)
     {
         Scene();
         var wood = Host.Box("wood", -4, 0, trigger: true);
@@ -214,10 +214,10 @@ public class Game17Tests
         def2.wooddes = Host.Sprite("wooddes").gameObject;
         var def3 = Host.Box("def3", -5, 0, trigger: true, body: true).AddComponent<Game17_Def3>();
         def3.car = car;
-        if (battery) Host.Drag(this.battery, new Vector3(0, -3, 0));
-        Host.Frames(battery ? 1f : 4f);
+        if (batteryFitted) Host.Drag(battery, new Vector3(0, -3, 0));
+        Host.Frames(batteryFitted ? 1f : 4f);
         float x = car.transform.position.x;
-        if (battery) { Host.Frames(0.6f); Assert.Equal(Vector3.zero, Host.DefeatScreen); Assert.Equal(x, car.transform.position.x); return; }
+        if (batteryFitted) { Host.Frames(0.6f); Assert.Equal(Vector3.zero, Host.DefeatScreen); Assert.Equal(x, car.transform.position.x); return; }
         Assert.Equal("wooddes", wood.GetComponent<SpriteRenderer>().sprite.name);
         Assert.True(car.activeSelf);
         Assert.NotEqual(Vector3.zero, Host.DefeatScreen);
@@ -458,8 +458,9 @@ public class Game3Tests
         hit.hit = effect;
         hit.nums = nums.gameObject;
         GameObject game = Host.Obj("game3");
-        game.AddComponent<Game3_PutHitArea>().hit = place;
-        game.AddComponent<Common_Game>().putHit = game.GetComponent<Game3_PutHitArea>();
+        Game3_PutHitArea put = game.AddComponent<Game3_PutHitArea>();
+        put.hit = place;
+        game.AddComponent<Common_Game>().putHit = put;
         Engine.Frame(0.02f);
     }
 

@@ -5,7 +5,7 @@ using G = EasyTouch.GestureType;
 
 /// <summary>The keys of levels 14-16, 'e' standing for enter: rows of boxes at y = -3, each pressed by a mouse
 /// tap and given the time of the step it starts.</summary>
-static class Play9
+static class Keypad
 {
     public static string Name(char k) { return k == 'e' ? "enter" : k.ToString(); }
     public static void Keys(string keys, float left) { for (int i = 0; i < keys.Length; i++) Host.Box(Name(keys[i]), left + i, -3, 0.8f, 0.8f); }
@@ -295,7 +295,7 @@ public class Game26Tests
         GameObject ctrl = Host.Obj("buttons");
         Game26_touch2 buttons = ctrl.AddComponent<Game26_touch2>();
         ctrl.AddComponent<Game26_button>();
-        Play9.Keys("AWSDe", -2);
+        Keypad.Keys("AWSDe", -2);
         Game26_move move = lift.AddComponent<Game26_move>();
         move.pos = new[] { Host.Obj("top", null, 0, 2).transform, Host.Obj("right", null, 2, 2).transform, Host.Obj("bottom", null, 0, 0.2f).transform };
         move.dianti = ctrl;
@@ -337,13 +337,13 @@ public class Game26Tests
     public void TheLiftStaysInItsShaftMovingItShutsTheDoorAndEnterCountsOnlyAtTheBottom()
     {
         Scene();
-        Play9.Press("AW");
+        Keypad.Press("AW");
         Assert.Equal(new Vector3(0, 2, 0), lift.transform.position);
-        Play9.Press("D");
+        Keypad.Press("D");
         Assert.Equal(0.5f, lift.transform.position.x, 1);
         Host.Touch(G.DoubleTap, door);
-        Play9.Press("e");
-        Play9.Press("S");
+        Keypad.Press("e");
+        Keypad.Press("S");
         Assert.Equal(2, lift.transform.position.y, 3);
         Host.Frames(6);
         Assert.False(open.activeSelf);
@@ -357,9 +357,9 @@ public class Game26Tests
     public void TakingTheLiftDownEndsInAFall(string keys, string fallen)
     {
         Scene();
-        Play9.Press(keys);
+        Keypad.Press(keys);
         Assert.Equal(0.2f, lift.transform.position.y, 3);
-        Play9.Press("e");
+        Keypad.Press("e");
         Host.Frames(5.5f);
         Assert.Equal(Vector3.zero, Host.DefeatScreen);
         Assert.Equal(fallen, new[] { player1, player2, player3 }.Single(p => p.activeSelf).name);
@@ -400,8 +400,9 @@ public class Game11Tests
         for (int i = 0; i < 2; i++)
         {
             GameObject wire = Host.Obj(i == 0 ? "redwire" : "bluewire", null, i, 2);
-            wire.AddComponent<BoxCollider2D>().size = new Vector2(0.2f, 2);
-            wire.GetComponent<BoxCollider2D>().isTrigger = true;
+            BoxCollider2D wireCollider = wire.AddComponent<BoxCollider2D>();
+            wireCollider.size = new Vector2(0.2f, 2);
+            wireCollider.isTrigger = true;
             if (i == 0)
             {
                 Game11_Trigger t = wire.AddComponent<Game11_Trigger>();
@@ -420,7 +421,7 @@ public class Game11Tests
         Engine.Frame(0.02f);
     }
 
-    void Type(string code) { foreach (char k in code) Host.Touch(G.Tap, GameObject.Find("keypad/" + Play9.Name(k))); }
+    void Type(string code) { foreach (char k in code) Host.Touch(G.Tap, GameObject.Find("keypad/" + Keypad.Name(k))); }
 
     [Fact]
     public void TheCodeFromTheTaskTypedOnTheMovingKeysDefusesTheBomb()
@@ -502,8 +503,8 @@ public class Game12Tests
         Game12_thief t = thief.AddComponent<Game12_thief>();
         t.money = money = Host.Obj("money", null, 0, 1);
         t.sd = caught = Host.Hidden("sd");
-        foreach (var z in new[] { new { n = "detri", x = 0f, y = 1f }, new { n = "defeat1", x = 0f, y = -1f }, new { n = "defeat", x = 1f, y = 0f }, new { n = "win", x = -2f, y = 0f } })
-            Host.Box(z.n, z.x, z.y, 0.4f, 0.4f, trigger: true);
+        foreach (var spot in new[] { new { name = "detri", x = 0f, y = 1f }, new { name = "defeat1", x = 0f, y = -1f }, new { name = "defeat", x = 1f, y = 0f }, new { name = "win", x = -2f, y = 0f } })
+            Host.Box(spot.name, spot.x, spot.y, 0.4f, 0.4f, trigger: true);
         police = Host.Obj("police", null, -3, 3).AddComponent<Game12_police>();
         police1 = Host.Obj("police1", null, 3, 3.5f).AddComponent<Game12_police1>();
         police.gameObject.AddComponent<SpriteRenderer>().sprite = new Sprite();
@@ -513,7 +514,7 @@ public class Game12Tests
         police.TurnP = Host.Hidden("turn"); police1.TurnP = Host.Hidden("turn1");
         t.Police1 = police.gameObject; t.Police2 = police1.gameObject;
         Host.Obj("buttons").AddComponent<Common_button>().theif = thief;
-        Play9.Keys("WSAD", 1.5f);
+        Keypad.Keys("WSAD", 1.5f);
         obstacle = Host.Box("touchobstacle", -4, 2);
         obstacle.AddComponent<Game12_touch>().thief = t;
         Engine.Frame(0.02f);
@@ -523,7 +524,7 @@ public class Game12Tests
     public void LeavingByThePolicesRoadWithoutTheMoneyWins()
     {
         Scene();
-        Play9.Press("AAAA");
+        Keypad.Press("AAAA");
         Host.Frames(0.5f);
         Assert.Equal(Vector3.zero, Host.WinScreen);
         Assert.True(money.activeSelf);
@@ -533,18 +534,18 @@ public class Game12Tests
     public void TheAlarmAndTheGuardsAtTheExitCountOnlyOnceTheMoneyIsTaken()
     {
         Scene();
-        Play9.Press("SSWWDDAA");
+        Keypad.Press("SSWWDDAA");
         Assert.False(police.TurnP.activeSelf || caught.activeSelf);
-        Play9.Press("WW");
+        Keypad.Press("WW");
         Assert.False(money.activeSelf);
-        Play9.Press("SSSS");
+        Keypad.Press("SSSS");
         Host.Frames(1);
         Assert.Equal(0, police.transform.position.x, 3);
         Assert.Equal(0, police1.transform.position.x, 3);
         Assert.True(police.TurnP.activeSelf && police1.TurnP.activeSelf);
-        Play9.Press("WWD");
+        Keypad.Press("WWD");
         Assert.NotEqual(Vector3.zero, Host.DefeatScreen);
-        Play9.Press("D");
+        Keypad.Press("D");
         Assert.True(caught.activeSelf);
         Host.Frames(0.5f);
         Assert.Equal(Vector3.zero, Host.DefeatScreen);
@@ -554,7 +555,7 @@ public class Game12Tests
     public void EachTapIsHalfAStepAndTheObstacleBreaksOnTheFifthTap()
     {
         Scene();
-        Play9.Press("WD");
+        Keypad.Press("WD");
         Assert.Equal(new Vector3(0.5f, 0.5f, 0), thief.transform.position);
         for (int i = 0; i < 4; i++) Host.Touch(G.Tap, obstacle);
         Assert.True(obstacle != null);

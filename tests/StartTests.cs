@@ -65,7 +65,7 @@ public class StartTests
         Host.Click("UI Root/LanguagePanel/close");
         Assert.Equal(new Vector3(2000, 2000, 0), GameObject.Find("UI Root/LanguagePanel").transform.localPosition);
         DataMgr.Instance.InitData();
-        Assert.Equal(1, DataMgr.Instance.SoundMem.LocalizationId);
+        Assert.Equal((int)LocalizationState.Chinese, DataMgr.Instance.SoundMem.LocalizationId);
         Assert.Equal("JT", Sprite("UI Root/LanguageButton"));
         Assert.Equal("Title_JT", Sprite("UI Root/Title"));
     }
