@@ -12,8 +12,8 @@ public class BGM : MonoBehaviour,IEventListener {
 	void Start () {
 		isOver = false;
 		overbuff = true;
-		EventManager._instance.AttachEventListener ((int)EventDef.ButtonEvent.GameWinIn,this);
-		EventManager._instance.AttachEventListener ((int)EventDef.ButtonEvent.GameDefeatIn,this);
+		EventManager._instance.AttachEventListener (EventDef.ButtonEvent.GameWinIn,this);
+		EventManager._instance.AttachEventListener (EventDef.ButtonEvent.GameDefeatIn,this);
 		GetComponent<AudioSource> ().Play ();
 		// Kept so the clip can be restored when sound is switched back on.
 		ac = GetComponent<AudioSource> ().clip;

@@ -12,21 +12,21 @@ public class CommonMask : MonoBehaviour,IEventListener {
 
 		// Each pop-up's open and close is wired here. An event left out leaves the mask wherever
 		// it last was.
-		EventManager._instance.AttachEventListener ((int)EventDef.ButtonEvent.GamePauseIn,this);
-		EventManager._instance.AttachEventListener ((int)EventDef.ButtonEvent.GamePauseOut,this);
-		EventManager._instance.AttachEventListener ((int)EventDef.ButtonEvent.GameWinIn,this);
-		EventManager._instance.AttachEventListener ((int)EventDef.ButtonEvent.GameWinOut,this);	
-		EventManager._instance.AttachEventListener ((int)EventDef.ButtonEvent.GameDefeatOut,this);
-		EventManager._instance.AttachEventListener ((int)EventDef.ButtonEvent.GameDefeatIn,this);
+		EventManager._instance.AttachEventListener (EventDef.ButtonEvent.GamePauseIn,this);
+		EventManager._instance.AttachEventListener (EventDef.ButtonEvent.GamePauseOut,this);
+		EventManager._instance.AttachEventListener (EventDef.ButtonEvent.GameWinIn,this);
+		EventManager._instance.AttachEventListener (EventDef.ButtonEvent.GameWinOut,this);	
+		EventManager._instance.AttachEventListener (EventDef.ButtonEvent.GameDefeatOut,this);
+		EventManager._instance.AttachEventListener (EventDef.ButtonEvent.GameDefeatIn,this);
 
 
 		// Tip shows on InBegin but hides only on OutFinish, so the mask covers the whole tip
 		// animation.
-		EventManager._instance.AttachEventListener ((int)EventDef.ButtonEvent.GameTipInBegin,this);
-		EventManager._instance.AttachEventListener ((int)EventDef.ButtonEvent.GameTipOutFinish,this);
+		EventManager._instance.AttachEventListener (EventDef.ButtonEvent.GameTipInBegin,this);
+		EventManager._instance.AttachEventListener (EventDef.ButtonEvent.GameTipOutFinish,this);
 
-		EventManager._instance.AttachEventListener ((int)EventDef.ButtonEvent.MaskIn,this);
-		EventManager._instance.AttachEventListener ((int)EventDef.ButtonEvent.MaskOut,this);
+		EventManager._instance.AttachEventListener (EventDef.ButtonEvent.MaskIn,this);
+		EventManager._instance.AttachEventListener (EventDef.ButtonEvent.MaskOut,this);
 	}
 	
 
@@ -78,9 +78,7 @@ public class CommonMask : MonoBehaviour,IEventListener {
 			return false;
 		}
 
-		{
-			return false;
-		}
+		return false;
 	}
 	
 	public int EventPriority ()

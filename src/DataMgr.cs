@@ -133,13 +133,13 @@ public class DataMgr
 	/// 序列化方式将对象保存至本地
 	/// </summary>
 	/// <typeparam name="T"></typeparam>
-	/// <param name="DataType">可被序列化数据类型</param>
+	/// <param name="data">可被序列化数据类型</param>
 	/// <param name="filename">文件名称</param>
-	public void SaveCfg<T>(T DataType,string filename)
+	public void SaveCfg<T>(T data,string filename)
 	{
 		// File.Create truncates an existing file, so each save replaces the whole file.
 		FileStream file = File.Create(Application.persistentDataPath+@"//"+filename);
-		ProtoBuf.Serializer.Serialize(file, DataType);
+		ProtoBuf.Serializer.Serialize(file, data);
 		file.Close();
 	 }
 	#endregion

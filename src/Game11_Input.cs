@@ -71,14 +71,14 @@ public class Game11_Input : MonoBehaviour {
 		{
 
 		
-		int num = Random.Range(0, 10);
-		if (cards.Contains(num))
+		int digit = Random.Range(0, 10);
+		if (cards.Contains(digit))
 		{
 			RandomNum();
 		}
 		else
 		{
-			cards.Add(num);
+			cards.Add(digit);
 			RandomNum();
 		}
 		}

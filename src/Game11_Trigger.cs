@@ -35,9 +35,8 @@ public class Game11_Trigger : MonoBehaviour
 
 	private void OnTriggerEnter2D(Collider2D coll)
 	{
-		// Single & with ! negates isBoom, so only the first cut by the object named "touch"
-		// counts.
-		if (coll.name.Equals("touch") &! isBoom)
+		// Only the first cut by the object named "touch" counts.
+		if (coll.name.Equals("touch") && !isBoom)
 		{
 			AudioMgr.Instance.PlayClip("game9_cut");
 			// Starts the 0.5 second delay counted down in Update.

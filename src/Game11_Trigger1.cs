@@ -36,7 +36,7 @@ public class Game11_Trigger1 : MonoBehaviour
 
 	private void OnTriggerEnter2D(Collider2D coll)
 	{
-		if (coll.name.Equals("touch")&! isBoom)
+		if (coll.name.Equals("touch") && !isBoom)
 		{
 			isBoom = true;
 			buleline.SetActive(false);

@@ -163,7 +163,8 @@ public class Game12_thief : MonoBehaviour
 	public void SetA()
 	{
 		isA = true;
-	}public void SetD()
+	}
+	public void SetD()
 	{
 		isD = true;
 	}

@@ -31,7 +31,7 @@ public class Game12_touch : MonoBehaviour {
 		{
 			if (gameObject.name.Equals("touchobstacle"))
 			{
-				// With index starting at 0, the fifth tap increments to 4 and the sixth destroys
+				// With index starting at 0, the fourth tap increments to 4 and the fifth destroys
 				// the obstacle.
 				if (index > 3)
 				{

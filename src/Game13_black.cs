@@ -26,9 +26,8 @@ public class Game13_black : MonoBehaviour
 	
 	// Update is called once per frame
 	void Update () {
-		bool key = true;
 		// Counts only while dark and not yet finished.
-		if (buff&&timeOver != key)
+		if (buff&&!timeOver)
 		{
 			timer += Time.deltaTime;
 			if (timer >= 4)
@@ -47,9 +46,9 @@ public class Game13_black : MonoBehaviour
 			// Path must match the scene hierarchy exactly, or Find returns null.
 			GameObject.Find("UI Root/UIParent/Mission1/FTg23_1").gameObject.SetActive(false);
 			GetComponent<SpriteRenderer>().DOFade(1,1f);
-			foreach (GameObject VARIABLE in setoffOb)
+			foreach (GameObject useObj in setoffOb)
 			{
-				VARIABLE.GetComponent<Game13_use>().enabled = false;
+				useObj.GetComponent<Game13_use>().enabled = false;
 			}
 			buff = true;
 		
@@ -62,13 +61,13 @@ public class Game13_black : MonoBehaviour
 			
 			lightbuff.GetComponent<Game13_lightbuff>().LightOn();
 
-			foreach (GameObject var in bufflight)
+			foreach (GameObject lightObj in bufflight)
 		{
-			var.GetComponent<Game13_touch>().enabled = false;
+			lightObj.GetComponent<Game13_touch>().enabled = false;
 		}
-		foreach (GameObject var in setoffOb)
+		foreach (GameObject useObj in setoffOb)
 		{
-			var.GetComponent<Game13_use>().enabled = false;
+			useObj.GetComponent<Game13_use>().enabled = false;
 		}
 
 		// Reached with timeOver false only when called before the four seconds pass, which shows

@@ -59,7 +59,7 @@ public class Game15_jiangshi : MonoBehaviour, IEventListener
     public void jumpdown()
     {
         AudioMgr.Instance.PlayClip("game6_run");
-        Tween tween = transform.DOMove(transform.position + jumpDown, 0.25f, false);
+        transform.DOMove(transform.position + jumpDown, 0.25f, false);
     }
 
     public void Die()

@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Moves this object under the finger at the swipe's start point and enables use3's collider only
-/// during a swipe.
+/// Keeps this object under the finger during a swipe and enables use3's collider only during a
+/// swipe.
 /// </summary>
 public class Game17_Swipe : MonoBehaviour
 {
@@ -63,9 +63,8 @@ public class Game17_Swipe : MonoBehaviour
     //滑动
     private void On_Swipe(Gesture gesture)
     {
-       // Uses startPosition, so the object stays at where the swipe began rather than following
-       // the finger.
-       Vector3 tPos = gesture.GetTouchToWorldPoint((Vector3)gesture.startPosition);
+       // The start position gives only the depth; the point is where the finger is now.
+       Vector3 tPos = gesture.GetTouchToWorldPoint(gesture.startPosition);
        transform.position = tPos;
        use3.gameObject.GetComponent<BoxCollider2D>().enabled = true;
 

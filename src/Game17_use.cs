@@ -53,15 +53,15 @@ public class Game17_use : MonoBehaviour {
 		{
 			fingerIndex=gesture.fingerIndex;
 			
-			Vector3 deltaGesture=gesture.GetTouchToWorldPoint(gesture.pickedObject.transform.position);
-			deltaPosition=deltaGesture-transform.position;
+			Vector3 tPos=gesture.GetTouchToWorldPoint(gesture.pickedObject.transform.position);
+			deltaPosition=tPos-transform.position;
 		}
 		if (gesture.pickedObject.name=="game17use2")
 		{
 			fingerIndex=gesture.fingerIndex;
 			
-			Vector3 deltaGesture=gesture.GetTouchToWorldPoint(gesture.pickedObject.transform.position);
-			deltaPosition=deltaGesture-transform.position;
+			Vector3 tPos=gesture.GetTouchToWorldPoint(gesture.pickedObject.transform.position);
+			deltaPosition=tPos-transform.position;
 		}
 	}
 	// 拖动时调用
@@ -70,8 +70,8 @@ public class Game17_use : MonoBehaviour {
 		// The finger check stops a second touch from moving an item grabbed by another finger.
 		if(gesture.pickedObject==this.gameObject && fingerIndex==gesture.fingerIndex  )
 		{
-			Vector3 deltaGesture=gesture.GetTouchToWorldPoint(gesture.pickedObject.transform.position);
-			transform.position=deltaGesture-deltaPosition;
+			Vector3 tPos=gesture.GetTouchToWorldPoint(gesture.pickedObject.transform.position);
+			transform.position=tPos-deltaPosition;
 			float angle=gesture.GetSwipeOrDragAngle();
 			
 			

@@ -53,8 +53,8 @@ public class Game18_use : MonoBehaviour {
 		{
 			fingerIndex=gesture.fingerIndex;
 			
-			Vector3 deltaGesture=gesture.GetTouchToWorldPoint(gesture.pickedObject.transform.position);
-			deltaPosition=deltaGesture-transform.position;
+			Vector3 tPos=gesture.GetTouchToWorldPoint(gesture.pickedObject.transform.position);
+			deltaPosition=tPos-transform.position;
 		}
 	}
 	// 拖动时调用
@@ -64,8 +64,8 @@ public class Game18_use : MonoBehaviour {
 		{
 			// Scales by adding 0.1 to each axis, not by a factor.
 			gesture.pickedObject.gameObject.transform.localScale = new Vector3(m_Scale.x+0.1f,m_Scale.y+0.1f,m_Scale.z+0.1f);
-			Vector3 deltaGesture=gesture.GetTouchToWorldPoint(gesture.pickedObject.transform.position);
-			transform.position=deltaGesture-deltaPosition;
+			Vector3 tPos=gesture.GetTouchToWorldPoint(gesture.pickedObject.transform.position);
+			transform.position=tPos-deltaPosition;
 			float angle=gesture.GetSwipeOrDragAngle();
 		}
 	}

@@ -24,8 +24,8 @@ public class Game21_Manager : MonoBehaviour , IEventListener {
 
 		UIPause=true;
 		
-		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingBegin, this);//游戏暂停事件OnGamePause
-		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingStop, this); //游戏开始 OnGameResume
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingBegin, this);//游戏开始 OnGameResume
+		EventManager._instance.AttachEventListener(EventDef.ButtonEvent.DoingStop, this); //游戏暂停事件OnGamePause
 	}
 	
 	// Update is called once per frame

@@ -39,7 +39,7 @@ public class Game2_drag : MonoBehaviour
     {
         // Every instance handles drag start, so the offset is taken for any object tagged
         // game2_use, not only this one.
-        if((gesture.pickedObject.tag == "game2_use")) 
+        if(gesture.pickedObject.tag == "game2_use") 
         {
             fingerIndex=gesture.fingerIndex;
             Vector3 touchPoint = gesture.GetTouchToWorldPoint(gesture.pickedObject.transform.position);

@@ -26,7 +26,7 @@ public class Game3_Hit : MonoBehaviour
         LoP = transform.localPosition;
         LoS = transform.localScale;
         Tween t = gameObject.transform.DOLocalMove(Vector3.zero,0.1f);
-        Tween t2 = gameObject.transform.DOScale(new Vector3(0.7f,0.7f,1),0.1f);
+        gameObject.transform.DOScale(new Vector3(0.7f,0.7f,1),0.1f);
         t.OnComplete(ReSet);
     }
 
@@ -34,7 +34,7 @@ public class Game3_Hit : MonoBehaviour
     {
         hit.SetActive(true);
         Tween t = gameObject.transform.DOLocalMove(LoP,0.1f);
-        Tween t2 = gameObject.transform.DOScale(LoS,0.1f);
+        gameObject.transform.DOScale(LoS,0.1f);
         t.OnComplete(Finished);
     }
     public void Finished()

@@ -34,7 +34,6 @@ public class Game3_Nums : MonoBehaviour
         if(realindex == 20 || realindex == 40 || realindex == 45 || realindex == 62)
         {
             realindex ++;
-            index = index;
             return;
         }
 

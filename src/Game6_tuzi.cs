@@ -54,10 +54,10 @@ public class Game6_tuzi : MonoBehaviour,IEventListener {
 	public void Move(){
         AudioMgr.Instance.PlayClip("game6_run");
 	    transform.DOScale(start, 0.2f);
-	   Tween t =transform.DOMove(transform.position+new Vector3(0,0.3f,0),0.2f);
+	   Tween tween =transform.DOMove(transform.position+new Vector3(0,0.3f,0),0.2f);
 	   // The second half starts from the position reached after the first, so the two rises add
 	   // up.
-	   t.OnComplete(MoveZ);
+	   tween.OnComplete(MoveZ);
 	}
 	public void MoveZ()
 	{

@@ -66,8 +66,8 @@ public class Game6_tuzi1 : MonoBehaviour,IEventListener {
         slider.GetComponent<UISlider>().value -= 0.05f;
         AudioMgr.Instance.PlayClip("game6_run");
 	    transform.DOScale(start, 0.2f);
-	   Tween t =transform.DOMove(transform.position+new Vector3(0,0.2f,0),0.2f);
-	   t.OnComplete(MoveZ);
+	   Tween tween =transform.DOMove(transform.position+new Vector3(0,0.2f,0),0.2f);
+	   tween.OnComplete(MoveZ);
 	}
 	public void MoveZ()
 	{

@@ -50,8 +50,8 @@ public class Game6_tuzienemy : MonoBehaviour,IEventListener {
         AudioMgr.Instance.PlayClip("game6_run");
 	    transform.DOScale(start, 0.2f);
 	   // Hops a short 0.1 per half, 0.2 per 0.4 s, so the player's rabbit can overtake it.
-	   Tween t =transform.DOMove(transform.position+new Vector3(0,0.1f,0),0.2f);
-	   t.OnComplete(MoveZ);
+	   Tween tween =transform.DOMove(transform.position+new Vector3(0,0.1f,0),0.2f);
+	   tween.OnComplete(MoveZ);
 	}
 	public void MoveZ()
 	{

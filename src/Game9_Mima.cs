@@ -15,9 +15,9 @@ public class Game9_Mima : MonoBehaviour {
 
 	public void ShowMima(){
 	  // Tweens to 0.7 to show the panel and to 0 to hide it, both over 0.5 s.
-	  transform.gameObject.transform.DOScale(0.7f, 0.5f);
+	  transform.DOScale(0.7f, 0.5f);
 	}
 	public void CloseMima(){
-	  transform.gameObject.transform.DOScale(0,0.5f);
+	  transform.DOScale(0,0.5f);
 	}
 }

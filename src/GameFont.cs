@@ -24,10 +24,10 @@ public class GameFont : MonoBehaviour {
         // when none exists, and the next line then throws, so no text is placed. If several
         // objects carry the tag, which one comes back is not defined, so the level shown could
         // change between runs.
-        GameObject text = GameObject.FindGameObjectWithTag("LevelId");
+        GameObject levelIdObject = GameObject.FindGameObjectWithTag("LevelId");
         // The object's name is the level key itself, such as "g7". It must equal one of the case
         // labels in SetLevel character for character, with matching case and no extra spaces.
-        levelid = text.name.ToString();
+        levelid = levelIdObject.name;
         SetLevel(levelid);
 	}
 	// Update is called once per frame
@@ -831,12 +831,12 @@ void Game14_Font()
     /// called again outside Start. Each call instantiates a new set of labels and does not remove
     /// earlier ones, so calling it twice duplicates the text.
     /// </summary>
-    public void SetLevel(string i) 
+    public void SetLevel(string levelKey) 
     { 
         // The match is exact and case-sensitive. "g19", "g24", null and any unknown key match no
         // case and fall through without creating a label or logging anything. A null key goes the
         // same way, because a switch on string does not throw for null.
-        switch(i){
+        switch(levelKey){
             case "g1": Game1_Font();
                 break;
             case "g2": Game2_Font();

@@ -39,7 +39,7 @@ public class GamePauseButton : MonoBehaviour, IEventListener {
 	{
 		// A click on this button clears the mask's inputBuff flag before anything else, even when
 		// pausing is currently blocked.
-		if (mask.inputBuff == true) {
+		if (mask.inputBuff) {
 			mask.inputBuff = false;
 		}
 

@@ -52,7 +52,7 @@ public class GameWin : MonoBehaviour, IEventListener {
 		            isControl = false;
 		            // Scaling to the current scale changes nothing on screen; it serves as a
 		            // half-second delay before DelayTime.
-		            ShortcutExtensions.DOScale(transform, transform.localScale, 0.5f).OnComplete(DelayTime);
+		            transform.DOScale(transform.localScale, 0.5f).OnComplete(DelayTime);
 				}
 				return false;
 			}

@@ -5,9 +5,6 @@ using UnityEngine;
 /// </summary>
 public class LanguagePanel : MonoBehaviour {
 
-	public LanguagePanel() {
-	}
-
 	// Use this for initialization
 	void Start () {
 	

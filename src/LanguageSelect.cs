@@ -7,9 +7,6 @@ public class LanguageSelect : MonoBehaviour {
 
 	public LanguagePanel LP;
 	public UISprite Language;
-	public LanguageSelect() {
-	}
-
 	// Use this for initialization
 	void Start () {
 		UIEventListener.Get(this.gameObject).onClick = BackButton;

@@ -1517,10 +1517,10 @@ public partial class LocalizationSetting : MonoBehaviour {
                         // pixel-perfect scale.
                         GameObject.Find("UI Root/UIParent/GameScene/tippanel/tipmenu/tip2text").gameObject.transform.localScale = new Vector3(0.5f, 0.5f, 1);
                         // go still refers to the single FTg23_1 art created for g12, so the
-                        // mission art is drawn at half the size used by the other EN levels. For
-                        // example, art 4 by 3 world units at scale one covers 2 by 1.5. This runs
-                        // after commonsetting(), so half scale is what this method leaves on the
-                        // art. The FT and JT art for g12 keep scale one.
+                        // mission art ends at scale 0.5, where commonsetting() leaves 0.7 on the
+                        // other EN levels. For example, art 4 by 3 world units at scale one covers
+                        // 2 by 1.5. This runs after commonsetting(), so half scale is what this
+                        // method leaves on the art. The FT and JT art for g12 keep scale one.
                         go.transform.localScale = new Vector3(0.5f, 0.5f, 1);
                         break;
 

@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using System.Collections.Generic;
 
 public partial class LocalizationSetting : MonoBehaviour {
-	public int LocalizationId;			//0: 繁體 1: 簡體 2: 英文 3: 日本 4:韓國
+	public int LocalizationId;			//0: 繁體 1: 簡體 2: 英文 3: 韓國 4: 日本
 	public UIAtlas LanAtlas;
 	public GameObject go;
 	public string levelid;
@@ -75,10 +75,10 @@ public partial class LocalizationSetting : MonoBehaviour {
 	void Start () {
 		LocalizationId = DataMgr.Instance.SoundMem.LocalizationId;			//玩家选择的语言
 		chooseLan (LocalizationId); //选择正确的语言Atlas
-		GameObject Obj = GameObject.FindGameObjectWithTag ("LevelId");
-		// Start throws NullReferenceException if no object tagged "LevelId" exists, because Obj is
-		// used without a check.
-		levelid = Obj.name.ToString ();
+		GameObject levelIdObject = GameObject.FindGameObjectWithTag ("LevelId");
+		// Start throws NullReferenceException if no object tagged "LevelId" exists, because
+		// levelIdObject is used without a check.
+		levelid = levelIdObject.name;
 		SetLanguage ();
 	}
 

@@ -35,7 +35,7 @@ public class SelectControl : MonoBehaviour, IEventListener {
 		{
 			string tempname = "Page"+i;
 			GameObject tempPage;
-			tempPage = GameObject.Find(tempname.ToString());
+			tempPage = GameObject.Find(tempname);
 			pages.Add(tempPage);
 		}
 
@@ -44,7 +44,7 @@ public class SelectControl : MonoBehaviour, IEventListener {
 		{
 			string tempname = "selectpage/"+i+"/ischecked";
 			GameObject tempcheck;
-			tempcheck = GameObject.Find(tempname.ToString());
+			tempcheck = GameObject.Find(tempname);
 			
 			//註冊按鈕
 			UIEventListener listener = UIEventListener.Get(tempcheck.transform.parent.gameObject);
@@ -252,14 +252,14 @@ public class SelectControl : MonoBehaviour, IEventListener {
 			for(int i = 1; i<=6; i++)
 			{
 				string closestr = "Page"+p+"/level"+i+"/close";
-				GameObject fuckclose = GameObject.Find(closestr);
-				fuckclose.GetComponent<UISprite>().depth = 5;
-				closeList.Add(fuckclose);
+				GameObject closeIcon = GameObject.Find(closestr);
+				closeIcon.GetComponent<UISprite>().depth = 5;
+				closeList.Add(closeIcon);
 				
 				string openstr = "Page"+p+"/level"+i+"/open";
-				GameObject fuckopen = GameObject.Find(openstr);
-				fuckopen.GetComponent<UISprite>().depth = 3;
-				openList.Add(fuckopen);
+				GameObject openIcon = GameObject.Find(openstr);
+				openIcon.GetComponent<UISprite>().depth = 3;
+				openList.Add(openIcon);
 				
 			}
 			

@@ -18,7 +18,7 @@ public class Tip1btn16 : MonoBehaviour {
     /// </summary>
     private void Start () {
         UIEventListener listener = UIEventListener.Get (gameObject);
-        listener.onClick = new UIEventListener.VoidDelegate (Event1);
+        listener.onClick = Event1;
         tip1 = GameObject.Find ("UI Root/UIParent/GameScene/tippanel/tipmenu/tip1text");
         tip2 = GameObject.Find ("UI Root/UIParent/GameScene/tippanel/tipmenu/tip2text");
         light1 = GameObject.Find ("UI Root/UIParent/GameScene/tippanel/tipmenu/tip1/Tip1Light");
@@ -69,7 +69,7 @@ public class Tip1btn16 : MonoBehaviour {
         {
             if (DataMgr.Instance.TipMem.game16tip1 == 0)
             {
-                // Too few points opens the task menu before anything is charged.
+                // Too few points opens the shop before anything is charged.
                 if (DataMgr.Instance.TipMem.tipnum < 1)
                 {
                     EventManager._instance.SendEvent(EventDef.ButtonEvent.ShopIn, null);

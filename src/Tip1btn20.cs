@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Hint menu handler for level 20. One instance serves the tip1, tip2 and tip3 buttons and tells
+/// Hint menu handler for level 20. The tip1, tip2 and tip3 buttons each have one, which tells
 /// them apart by GameObject name.
 /// </summary>
 public class Tip1btn20 : MonoBehaviour {
@@ -18,8 +18,8 @@ public class Tip1btn20 : MonoBehaviour {
 		
 		// Every button using this script shares Event1, so each button must be named exactly
 		// "tip1", "tip2" or "tip3".
-		UIEventListener Listener4 = UIEventListener.Get (this.gameObject);
-		Listener4.onClick = Event1;
+		UIEventListener listener = UIEventListener.Get (this.gameObject);
+		listener.onClick = Event1;
 		
 		// These lookups depend on the exact hierarchy path. Renaming or moving a node leaves the
 		// field null.

@@ -46,7 +46,7 @@ public class game10_Init : MonoBehaviour,IEventListener {
 	}
    public void Init()
     {
-        if ((transform.position.x) > 24.22f)
+        if (transform.position.x > 24.22f)
         {
             nowVelocity = Vector2.zero;
             gameObject.GetComponent<Rigidbody2D>().velocity = new Vector2(0, 0);
