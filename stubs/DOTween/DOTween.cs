@@ -4,12 +4,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-namespace DG
-{
-    // Stand-in: the game names this namespace in a using directive.
-    internal static class DGNamespace { }
-}
-
 namespace DG.Tweening
 {
     public delegate void TweenCallback();
